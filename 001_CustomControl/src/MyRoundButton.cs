@@ -13,7 +13,7 @@ namespace CustomControl
     public class MyRoundButton : PictureBox
     {
         /// <summary>
-        /// Defaults to SMALL. No image is set until MySizeType is assigned, so until then the
+        /// Defaults to Small. No image is set until MySizeType is assigned, so until then the
         /// button shows no picture until the mouse enters.
         /// </summary>
         private MyRoundButtonSizeType mySizeType;
@@ -33,8 +33,8 @@ namespace CustomControl
 
         private void myMouseDown(object sender, MouseEventArgs e)
         {
-            // Any value other than BIG uses the 32 images, here and in every handler below.
-            if (this.mySizeType == MyRoundButtonSizeType.BIG)
+            // Any value other than Big uses the 32 images, here and in every handler below.
+            if (this.mySizeType == MyRoundButtonSizeType.Big)
             {
                 base.BackgroundImage = Resources.RoundDown64;
             }
@@ -47,7 +47,7 @@ namespace CustomControl
 
         private void myMouseEnter(object sender, EventArgs e)
         {
-            if (this.mySizeType == MyRoundButtonSizeType.BIG)
+            if (this.mySizeType == MyRoundButtonSizeType.Big)
             {
                 base.BackgroundImage = Resources.RoundOver64;
             }
@@ -60,7 +60,7 @@ namespace CustomControl
 
         private void myMouseLeave(object sender, EventArgs e)
         {
-            if (this.mySizeType == MyRoundButtonSizeType.BIG)
+            if (this.mySizeType == MyRoundButtonSizeType.Big)
             {
                 base.BackgroundImage = Resources.RoundNormal64;
             }
@@ -77,7 +77,7 @@ namespace CustomControl
             // picks the hover or normal picture.
             if (((Control) sender).ClientRectangle.Contains(((Control) sender).PointToClient(Control.MousePosition)))
             {
-                if (this.mySizeType == MyRoundButtonSizeType.BIG)
+                if (this.mySizeType == MyRoundButtonSizeType.Big)
                 {
                     base.BackgroundImage = Resources.RoundOver64;
                 }
@@ -86,7 +86,7 @@ namespace CustomControl
                     base.BackgroundImage = Resources.RoundOver32;
                 }
             }
-            else if (this.mySizeType == MyRoundButtonSizeType.BIG)
+            else if (this.mySizeType == MyRoundButtonSizeType.Big)
             {
                 base.BackgroundImage = Resources.RoundNormal64;
             }
@@ -138,7 +138,7 @@ namespace CustomControl
                 // Assigning a size always resets to the normal picture, even while the pointer is
                 // over the button.
                 this.mySizeType = value;
-                if (this.mySizeType == MyRoundButtonSizeType.BIG)
+                if (this.mySizeType == MyRoundButtonSizeType.Big)
                 {
                     base.BackgroundImage = Resources.RoundNormal64;
                 }
@@ -151,8 +151,9 @@ namespace CustomControl
 
         public enum MyRoundButtonSizeType
         {
-            SMALL,
-            BIG
+            Small,
+            Big,
+            Normal
         }
     }
 }

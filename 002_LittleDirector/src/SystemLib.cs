@@ -240,7 +240,8 @@ namespace LittleDirector
             {
                 // The first match for F_????.jpg in the scene's Frame folder becomes the
                 // thumbnail; when none is found the newScene resource is used.
-                string[] myStrFiles = Directory.GetFiles(aScenePath + "\\Frame", "F_????.jpg");
+                string[] myStrFiles = Directory.GetFiles(aScenePath + Path.DirectorySeparatorChar + "Frame", "F_????.jpg");
+                Array.Sort(myStrFiles);
                 if (myStrFiles.Length > 0)
                 {
                    // 不能直接用文件名新建Bitmap，
@@ -607,15 +608,16 @@ namespace LittleDirector
                 {
                     // Images are read from the Frame folder and sounds from the Music folder,
                     // matched by name; F_0001.jpg pairs with Music\F_0001.wav.
-                    string[] myStrFileImgs = Directory.GetFiles(scenePath + "\\Frame", "F_????.jpg");
-                    string[] myStrFileWavs = Directory.GetFiles(scenePath + "\\Music", "F_????.wav");
+                    string[] myStrFileImgs = Directory.GetFiles(scenePath + Path.DirectorySeparatorChar + "Frame", "F_????.jpg");
+                    Array.Sort(myStrFileImgs);
+                    string[] myStrFileWavs = Directory.GetFiles(scenePath + Path.DirectorySeparatorChar + "Music", "F_????.wav");
                     for (int iI = 0; iI < myStrFileImgs.Length; iI++)
                     {
                         AviUtil.FileNameStruct aFileName = new AviUtil.FileNameStruct();
                         aFileName.JpgName = myStrFileImgs[iI];
                         // The name is changed with a plain Replace, so every "jpg" in the file
                         // name becomes "wav", not only the extension.
-                        int iIdex = Array.IndexOf(myStrFileWavs, scenePath + "\\Music\\" + new FileInfo(myStrFileImgs[iI]).Name.Replace("jpg", "wav"));
+                        int iIdex = Array.IndexOf(myStrFileWavs, scenePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(myStrFileImgs[iI]).Name.Replace("jpg", "wav"));
                         if (iIdex >= 0)
                         {
                             aFileName.WavName = myStrFileWavs[iIdex];
@@ -678,29 +680,29 @@ namespace LittleDirector
         public static int IfRegister()
         {
             // 判断是否注册
-            if (File.Exists(System.Environment.SystemDirectory + "\\LiDi.ian"))
+            if (File.Exists(System.Environment.SystemDirectory + Path.DirectorySeparatorChar + "LiDi.ian"))
             {
                 try
                 {
-                    int aLeft = int.Parse(System.IO.File.ReadAllText(System.Environment.SystemDirectory + "\\LiDi.ian"));
+                    int aLeft = int.Parse(System.IO.File.ReadAllText(System.Environment.SystemDirectory + Path.DirectorySeparatorChar + "LiDi.ian"));
                     // Only values from 1 to 30 are counted down and saved; 0, negatives, or values
                     // above 30 are returned unchanged.
                     if (aLeft <= 30 && aLeft > 0)
                     {
                         aLeft--;
-                        System.IO.File.WriteAllText(System.Environment.SystemDirectory + "\\LiDi.ian", aLeft.ToString());
+                        System.IO.File.WriteAllText(System.Environment.SystemDirectory + Path.DirectorySeparatorChar + "LiDi.ian", aLeft.ToString());
                     }
                     return aLeft;
                 }
                 catch
                 {
-                    System.IO.File.WriteAllText(System.Environment.SystemDirectory + "\\LiDi.ian", "30");
+                    System.IO.File.WriteAllText(System.Environment.SystemDirectory + Path.DirectorySeparatorChar + "LiDi.ian", "30");
                     return 30;
                 }
             }
             else
             {
-                System.IO.File.WriteAllText(System.Environment.SystemDirectory + "\\LiDi.ian", "30");
+                System.IO.File.WriteAllText(System.Environment.SystemDirectory + Path.DirectorySeparatorChar + "LiDi.ian", "30");
                 return 30;
             }
         }

@@ -79,7 +79,7 @@ namespace LittleDirector
                             // gives 25*1000/12 = 2083 by integer division. Times 10000 ticks that
                             // is about 2.08 s, shown as "00:02". The remainder 25 % 12 = 1 is
                             // appended, so the label reads "00:02:1". FrameTime must not be 0.
-                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10001)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
+                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10000)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
                             SceneFrameLabel.Text = SceneFrameList.FrameDspList.Length.ToString();
                         }
                     }

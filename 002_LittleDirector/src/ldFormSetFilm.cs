@@ -241,6 +241,7 @@ namespace LittleDirector {
          this.SceneTreeView.ImageIndex = 0;
          this.SceneTreeView.ImageList = this.ScenesImageList;
          this.SceneTreeView.ItemHeight = 32;
+         this.SceneTreeView.LabelEdit = true;
          this.SceneTreeView.Location = new System.Drawing.Point(4, 4);
          this.SceneTreeView.Name = "SceneTreeView";
          this.SceneTreeView.SelectedImageIndex = 0;

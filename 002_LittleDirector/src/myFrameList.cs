@@ -123,10 +123,11 @@ namespace LittleDirector
 		{
 			try
 			{
-				// A frame's index is its position in the array GetFiles returns. Only names of the
+				// A frame's index is its position in the sorted file list. Only names of the
 				// form F_ plus four characters count.
-				string[] s = Directory.GetFiles(this.sceneFilePath + "\\Frame", "F_????.jpg");
-				string[] l = Directory.GetFiles(this.sceneFilePath + "\\Music", "F_????.wav");
+				string[] s = Directory.GetFiles(this.sceneFilePath + Path.DirectorySeparatorChar + "Frame", "F_????.jpg");
+				Array.Sort(s);
+				string[] l = Directory.GetFiles(this.sceneFilePath + Path.DirectorySeparatorChar + "Music", "F_????.wav");
 				Array.Resize<FrameDsp>(ref this.frameDspList, s.Length);
 
 				for(int i=0; i<s.Length; i++)
@@ -135,7 +136,7 @@ namespace LittleDirector
 					this.frameDspList[i].FrameFileName = s[i];
 					// A sound belongs to a frame when it has the same name with jpg changed to
 					// wav. For example, Frame\F_0003.jpg pairs with Music\F_0003.wav.
-					int n = Array.IndexOf(l, this.sceneFilePath + "\\Music\\" + new FileInfo(s[i]).Name.Replace("jpg", "wav"));
+					int n = Array.IndexOf(l, this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(s[i]).Name.Replace("jpg", "wav"));
 					if(n >= 0)
 						this.frameDspList[i].MusicFileName = l[n];
 					else
@@ -286,7 +287,7 @@ namespace LittleDirector
 							File.Move(this.frameDspList[j+1].FrameFileName, this.frameDspList[j].FrameFileName);
 							if(this.frameDspList[j+1].MusicFileName != "")
 								File.Move(this.frameDspList[j+1].MusicFileName, 
-									this.sceneFilePath + "\\Music\\" + new FileInfo(this.frameDspList[j].FrameFileName).Name.Replace("jpg", "wav"));
+									this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(this.frameDspList[j].FrameFileName).Name.Replace("jpg", "wav"));
 						}
 						// The strip is rebuilt from the disk and returns to the start. Any failure
 						// midway leaves the files partly renamed.
@@ -351,7 +352,7 @@ namespace LittleDirector
 									File.Move(this.frameDspList[j-1].FrameFileName, this.frameDspList[j].FrameFileName);
 									if(this.frameDspList[j-1].MusicFileName != "")
 										File.Move(this.frameDspList[j-1].MusicFileName, 
-											this.sceneFilePath + "\\Music\\" + new FileInfo(this.frameDspList[j].FrameFileName).Name.Replace("jpg", "wav"));
+											this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(this.frameDspList[j].FrameFileName).Name.Replace("jpg", "wav"));
 								}
 								MyImageWaveLib.SaveImageAsJpg(Image.FromFile(picFileName), this.frameDspList[i].FrameFileName, 100, picSize);
 								GetPicFileNameList(0);
@@ -404,7 +405,7 @@ namespace LittleDirector
 			if (this.frameDspList.Length == 0)
 			{
 				// An empty scene starts numbering at F_0001.
-				tempFileName = this.sceneFilePath + "\\Frame\\F_0001.jpg";
+				tempFileName = this.sceneFilePath + Path.DirectorySeparatorChar + "Frame" + Path.DirectorySeparatorChar + "F_0001.jpg";
 			}
 			else
 			{
@@ -508,7 +509,7 @@ namespace LittleDirector
 					{
 						//保存此图像信息
 						this.frameDspList[i].MusicFileName = 
-							this.sceneFilePath + "\\Music\\" + new FileInfo(this.frameDspList[i].FrameFileName).Name.Replace("jpg", "wav");
+							this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(this.frameDspList[i].FrameFileName).Name.Replace("jpg", "wav");
 						try
 						{
 							// The stored Tag and label are updated so that clicking this slot

@@ -1,0 +1,9 @@
+using System;
+using CustomControl;
+namespace LittleDirector
+{
+    public partial class ldFormNewScene : MyForm
+    {
+        public ldFormNewScene(ldFormMain ldFM) { }
+    }
+}
