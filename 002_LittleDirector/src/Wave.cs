@@ -11,9 +11,9 @@ namespace LittleDirector
         public bool IsRecord { get { return false; } }
         public bool IsSuspend { get { return false; } }
         public event ErrorEventHandle ErrorEvent;
-        public void Start() { throw new NotImplementedException(); }
+        public void Start() { }
         public void Stop() { }
-        public void Suspend() { throw new NotImplementedException(); }
-        public void Continue() { throw new NotImplementedException(); }
+        public void Suspend() { }
+        public void Continue() { }
     }
 }
