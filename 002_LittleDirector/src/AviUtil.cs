@@ -3,7 +3,7 @@ namespace LittleDirector
 {
     public class AviUtil
     {
-        public enum Result { OK = 0, Success = 0, Failed = 1 }
+        public enum Result { OK = 0, Success = 0, ReadAudioFailed = 1 }
         public struct FileNameStruct { public string JpgName; public string WavName; }
         public static bool CompressAvi;
         public static Result CreateAvi(FileNameStruct[] list, int fps, string aviFileName, string codec, uint quality) { throw new NotImplementedException(); }
