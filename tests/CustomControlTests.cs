@@ -99,13 +99,14 @@ public class CustomControlTests
             ToolStripMenuItem about = TestUtil.Get<ToolStripMenuItem>(f, "AboutMenuItem");
             //没有订阅时什么也不做
             help.PerformClick();
-            List<string> seen = new List<string>();
+            List<object> seen = new List<object>();
             f.OnHelpMenuItemClick += s => seen.Add("help");
-            f.OnAboutMenuItemClick += s => seen.Add("about");
+            f.OnAboutMenuItemClick += s => seen.Add(s);
             help.PerformClick();
-            Assert.Equal(new[] { "help" }, seen);
+            Assert.Equal(new object[] { "help" }, seen);
             about.PerformClick();
-            Assert.Equal(new[] { "help", "about" }, seen);
+            //事件参数是窗体本身
+            Assert.Equal(new object[] { "help", f }, seen);
         }
     }
 

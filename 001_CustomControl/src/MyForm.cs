@@ -134,14 +134,11 @@ namespace CustomControl
         public event MyForm.HelpMenuItemClick OnHelpMenuItemClick;
         private void HelpMenuItem_Click(object sender, System.EventArgs e)
         {
-            // Raised only when there is a subscriber. The argument is the form found from the
+            // Raised only when there is a subscriber. The argument is the form that owns the
             // menu, not the clicked item.
             if (OnHelpMenuItemClick != null)
             {
-                ToolStripMenuItem itemMenu = (ToolStripMenuItem)sender;
-                ContextMenuStrip contextMenu = (ContextMenuStrip)itemMenu.Owner;
-                Control menuControl = contextMenu.FindForm();
-                OnHelpMenuItemClick(menuControl);//返回窗体
+                OnHelpMenuItemClick(this);//返回窗体
             }
         }
         #endregion
@@ -154,10 +151,7 @@ namespace CustomControl
             // Same rule as the help item.
             if (OnAboutMenuItemClick != null)
             {
-                ToolStripMenuItem itemMenu = (ToolStripMenuItem)sender;
-                ContextMenuStrip contextMenu = (ContextMenuStrip)itemMenu.Owner;
-                Control menuControl = contextMenu.FindForm();
-                OnAboutMenuItemClick(menuControl);//返回窗体
+                OnAboutMenuItemClick(this);//返回窗体
             }
         }
         #endregion
