@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using LittleDirector;
+using Xunit;
+
+/// <summary>
+/// 摄像头（MyCameraLib）和主窗口的帧操作：预览、格式与视频源对话框、抓拍、调入、插入、删除、对比。
+/// </summary>
+public class CameraTests
+{
+    static string Sep(params string[] parts) { return string.Join(Path.DirectorySeparatorChar.ToString(), parts); }
+
+    /// <summary>Mono的文件对话框和消息框：按下写着text的按钮。</summary>
+    static void Press(Form f, string text)
+    {
+        foreach (Control c in f.Controls)
+            if (c is Button && c.Text == text) { ((Button)c).PerformClick(); return; }
+        f.Close();
+    }
+
+    /// <summary>按主窗口的按钮（经它的点击事件），对话框交给answer，返回看到的文字。</summary>
+    static List<string> Click(ldFormMain main, string handler, string button, Action<Form> answer = null)
+    {
+        return TestUtil.WithDialogs(() => TestUtil.Call(main, handler, TestUtil.Get<Control>(main, button), EventArgs.Empty), answer);
+    }
+
+    static string Text(ldFormMain main, string label) { return TestUtil.Get<Label>(main, label).Text; }
+
+    static myFrameList List(ldFormMain main) { return TestUtil.Get<myFrameList>(main, "SceneFrameList"); }
+
+    /// <summary>一种颜色的jpg。</summary>
+    static string Jpg(string file, Color c, int w, int h)
+    {
+        using (Bitmap b = new Bitmap(w, h))
+        {
+            using (Graphics g = Graphics.FromImage(b)) g.Clear(c);
+            b.Save(file, ImageFormat.Jpeg);
+        }
+        return file;
+    }
+
+    static Bitmap Load(string file)
+    {
+        using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read)) return new Bitmap(Image.FromStream(fs));
+    }
+
+    /// <summary>图像中心的颜色是否接近c。</summary>
+    static bool Near(Color c, string file)
+    {
+        using (Bitmap b = Load(file)) { Color p = b.GetPixel(160, 120); return Math.Abs(p.R - c.R) + Math.Abs(p.G - c.G) + Math.Abs(p.B - c.B) < 30; }
+    }
+
+    /// <summary>
+    /// 磁盘上的影片（帧尺寸320x240，每秒12帧），一个镜头，帧为给定的颜色，最后一帧有声音；
+    /// 打开主窗口，像打开镜头按钮那样打开这个镜头。
+    /// </summary>
+    static ldFormMain OpenScene(out string scene, params Color[] frames)
+    {
+        string dir = TestUtil.TempDir();
+        FilmDsp film = new FilmDsp { FilmName = "影片", FilmPath = dir + Path.DirectorySeparatorChar, FrameSize = new Size(320, 240),
+            FrameTime = 12, WaveFormat = "F22050H16B1C", XmlFileName = Sep(dir, "影片.lds") };
+        SystemLib.CreateXmlFile(film);
+        SystemLib.AddGroupToXml(film.XmlFileName, "组");
+        SystemLib.AddSceneToXml(film.XmlFileName, "组", "镜头", "镜头");
+        scene = Sep(dir, "镜头");
+        Directory.CreateDirectory(Sep(scene, "Frame"));
+        Directory.CreateDirectory(Sep(scene, "Music"));
+        for (int i = 0; i < frames.Length; i++)
+            Jpg(Sep(scene, "Frame", "F_000" + (i + 1) + ".jpg"), frames[i], 320, 240);
+        if (frames.Length > 0)
+            File.WriteAllText(Sep(scene, "Music", "F_000" + frames.Length + ".wav"), "声音");
+
+        ldFormMain main = TestUtil.OpenMain();
+        main.CurrentFilm = SystemLib.GetSystemInfo(film.XmlFileName);
+        TestUtil.Get<ListView>(main, "ScenesListView").Items[0].Selected = true;
+        Click(main, "SceneButton_Click", "OpenSceneButton");
+        Assert.Equal("镜头", Text(main, "SceneLabel"));
+        return main;
+    }
+
+    /// <summary>在胶片条上点选第slot个缩略图。</summary>
+    static void Select(ldFormMain main, int slot)
+    {
+        TestUtil.Call(List(main), "pictureBox_MouseClick", TestUtil.Get<FlowLayoutPanel>(List(main), "PicPanel").Controls[slot],
+            new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+    }
+
+    static string[] Files(string scene, string folder)
+    {
+        string[] s = Array.ConvertAll(Directory.GetFiles(Sep(scene, folder)), Path.GetFileName);
+        Array.Sort(s);
+        return s;
+    }
+
+    [Fact]
+    public void StartAndStopLiveVideo()
+    {
+        string scene;
+        ldFormMain main = OpenScene(out scene);
+        try
+        {
+            // 窗口显示后摄像头已打开，再打开就提示
+            Assert.Contains("视频设备已打开或打开失败！", Click(main, "VideoButton_Click", "StratVideoButton"));
+            Assert.Empty(Click(main, "VideoButton_Click", "StopVideoButton"));
+            // 停止后没有图像可抓
+            Assert.Contains("抓拍图像失败。", Click(main, "VideoButton_Click", "SnapPicButton"));
+            Assert.Empty(Files(scene, "Frame"));
+            Assert.Empty(Click(main, "VideoButton_Click", "StratVideoButton"));
+            Assert.Empty(Click(main, "VideoButton_Click", "SnapPicButton"));
+            Assert.Equal(new[] { "F_0001.jpg" }, Files(scene, "Frame"));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void FormatAndSourceDialogsFromVideoMenu()
+    {
+        ldFormMain main = TestUtil.OpenMain();
+        try
+        {
+            foreach (string[] item in new[] { new[] { "CameraFormatMenuItem", "视频格式" }, new[] { "CameraSourceMenuItem", "视频源" } })
+                Assert.Equal(item[1], TestUtil.WithDialogs(() => TestUtil.Call(main, "CameraMenuItem_Click",
+                    TestUtil.Get<ToolStripMenuItem>(main, item[0]), EventArgs.Empty), f => Press(f, "取消"))[0]);
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void SnapByButtonAndBySpaceInKeyMode()
+    {
+        string scene;
+        ldFormMain main = OpenScene(out scene);
+        try
+        {
+            Assert.Empty(Click(main, "VideoButton_Click", "SnapPicButton"));
+            // 空格只在键盘抓拍模式下才到达窗口
+            Assert.False(main.KeyPreview);
+            Click(main, "VideoButton_Click", "KeySnapPicButton");
+            Assert.True(main.KeyPreview);
+            TestUtil.WithDialogs(() => TestUtil.Call(main, "ldFormMain_KeyUp", main, new KeyEventArgs(Keys.Space)));
+
+            Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
+            foreach (string f in Files(scene, "Frame"))
+                using (Bitmap b = Load(Sep(scene, "Frame", f))) Assert.Equal(new Size(320, 240), b.Size);
+            Assert.NotEqual(File.ReadAllBytes(Sep(scene, "Frame", "F_0001.jpg")), File.ReadAllBytes(Sep(scene, "Frame", "F_0002.jpg")));
+            Assert.Equal(2, List(main).FrameDspList.Length);
+            Assert.NotNull(TestUtil.Get<FlowLayoutPanel>(List(main), "PicPanel").Controls[1].Tag);
+            Assert.Equal("2", Text(main, "SceneFrameLabel"));
+            Assert.Equal("00:00:2", Text(main, "SceneTimeLabel"));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void SnapWithoutSceneIsRefused()
+    {
+        ldFormMain main = TestUtil.OpenMain();
+        try
+        {
+            Assert.Contains("请先选择有效的镜头。", Click(main, "VideoButton_Click", "SnapPicButton"));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void LoadPictureAsNextFrame()
+    {
+        string scene;
+        ldFormMain main = OpenScene(out scene, Color.Red);
+        try
+        {
+            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = Jpg(Sep(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
+            List<string> seen = Click(main, "VideoButton_Click", "LoadPicButton", f => Press(f, "Open"));
+            Assert.DoesNotContain("提示信息", seen);
+            Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
+            Assert.True(Near(Color.Blue, Sep(scene, "Frame", "F_0002.jpg")));
+            using (Bitmap b = Load(Sep(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
+            Assert.Equal("2", Text(main, "SceneFrameLabel"));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void InsertPictureBeforeSelectedFrame()
+    {
+        string scene;
+        ldFormMain main = OpenScene(out scene, Color.Red, Color.Green, Color.Yellow);
+        try
+        {
+            // 没有选中帧时提示
+            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = Jpg(Sep(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
+            Assert.Contains("请先选择需插入的图像位置。", Click(main, "FrameButton_Click", "InsertFrameButton", f => Press(f, "Open")));
+            Select(main, 1);
+            Assert.DoesNotContain("提示信息", Click(main, "FrameButton_Click", "InsertFrameButton", f => Press(f, "Open")));
+
+            Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg", "F_0003.jpg", "F_0004.jpg" }, Files(scene, "Frame"));
+            Color[] order = { Color.Red, Color.Blue, Color.Green, Color.Yellow };
+            for (int i = 0; i < 4; i++) Assert.True(Near(order[i], Sep(scene, "Frame", "F_000" + (i + 1) + ".jpg")));
+            using (Bitmap b = Load(Sep(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
+            // 声音跟着它的帧
+            Assert.Equal(new[] { "F_0004.wav" }, Files(scene, "Music"));
+            Assert.Equal("4", Text(main, "SceneFrameLabel"));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void DeleteSelectedFrame()
+    {
+        string scene;
+        ldFormMain main = OpenScene(out scene, Color.Red, Color.Green, Color.Blue);
+        try
+        {
+            Select(main, 0);
+            foreach (string answer in new[] { "No", "Yes" })
+                Assert.Contains("是否真的删除选中图像？", Click(main, "FrameButton_Click", "DeleteFrameButton", f => Press(f, answer)));
+
+            Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
+            Assert.True(Near(Color.Green, Sep(scene, "Frame", "F_0001.jpg")));
+            Assert.True(Near(Color.Blue, Sep(scene, "Frame", "F_0002.jpg")));
+            Assert.Equal(new[] { "F_0002.wav" }, Files(scene, "Music"));
+            Assert.Equal("2", Text(main, "SceneFrameLabel"));
+            Assert.Equal("00:00:2", Text(main, "SceneTimeLabel"));
+            // 删除后没有选中的帧
+            Assert.Contains("请先选择需删除的图像。", Click(main, "FrameButton_Click", "DeleteFrameButton", f => Press(f, f.Text == "信息提示" ? "Yes" : "OK")));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
+    public void CompareOverlayWithSelectedAndSnappedFrame()
+    {
+        string scene;
+        ldFormMain main = OpenScene(out scene, Color.Red);
+        ldFormCompare compare = TestUtil.Get<ldFormCompare>(main, "comparePic");
+        try
+        {
+            Assert.Contains("请先选择有效的图像才可以进行对比", Click(main, "VideoButton_Click", "StartCompareButton"));
+            Assert.False(compare.Visible);
+
+            Select(main, 0);
+            Click(main, "VideoButton_Click", "StartCompareButton");
+            Assert.True(compare.Visible);
+            Assert.Same(List(main).CurrentFrame.FrameImage, compare.picturebox.Image);
+            Assert.Equal(new Point(main.Location.X + 27, main.Location.Y + 84), compare.Location);
+
+            TestUtil.Get<HScrollBar>(main, "TransScrollBar").Value = 30;
+            Assert.Equal(0.3, compare.Opacity, 2);
+
+            // 对比时抓拍，对比的是刚抓拍的帧
+            Image selected = compare.picturebox.Image;
+            Click(main, "VideoButton_Click", "SnapPicButton");
+            Assert.NotSame(selected, compare.picturebox.Image);
+            Assert.Same(List(main).CurrentFrame.FrameImage, compare.picturebox.Image);
+
+            Click(main, "VideoButton_Click", "StopCompareButton");
+            Assert.False(compare.Visible);
+        }
+        finally { main.Dispose(); }
+    }
+}
