@@ -87,12 +87,14 @@ static class TestUtil
     /// <summary>
     /// Starts the main window as Program.Main does, through the trial check in its Load: the
     /// registration dialog that it shows is closed (the trial goes on). The trial file is put
-    /// back as it was when the test run ends.
+    /// back as it was before.
     /// </summary>
     public static ldFormMain OpenMain()
     {
         ldFormMain main = new ldFormMain();
         WithDialogs(() => { main.Show(); Application.DoEvents(); });
+        //每个测试都从同样的剩余次数开始，测试不消耗用户的试用次数
+        RestoreTrial();
         return main;
     }
 
@@ -101,10 +103,13 @@ static class TestUtil
 
     static TestUtil()
     {
-        AppDomain.CurrentDomain.ProcessExit += delegate
-        {
-            if (trialText == null) File.Delete(TrialFile); else File.WriteAllText(TrialFile, trialText);
-        };
+        AppDomain.CurrentDomain.ProcessExit += delegate { RestoreTrial(); };
+    }
+
+    /// <summary>Puts the trial file back as it was when the test run started.</summary>
+    public static void RestoreTrial()
+    {
+        if (trialText == null) File.Delete(TrialFile); else File.WriteAllText(TrialFile, trialText);
     }
 
     /// <summary>A new empty folder under the system temp folder.</summary>
