@@ -11,7 +11,7 @@ using Xunit;
 public class CustomControlTests
 {
     //占位图片的颜色：普通、鼠标经过、按下
-    const int Normal = 0xECECF4, Over = 0xC8D8F0, Down = 0xA0B0D0;
+    const int Normal = 0x5E5C7A, Over = 0x4A6A9A, Down = 0x34446A;
 
     static int Rgb(Bitmap b, int x, int y)
     {

@@ -5,6 +5,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using LittleDirector;
 
+//窗体测试共用界面线程和试用次数文件，一个一个地运行
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Helpers shared by the tests: private members, modal dialogs and a film on disk.
 /// </summary>
