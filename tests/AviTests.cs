@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using LittleDirector;
+using Xunit;
+
+/// <summary>
+/// AviUtil.CreateAvi：帧的顺序和帧率、由各帧声音拼成的PCM声音流、未压缩的视频、失败的结果。
+/// </summary>
+[Collection("Avi")]
+public class AviTests
+{
+    static AviUtil.FileNameStruct[] Frames(int count)
+    {
+        FilmDsp film = FilmManagementTests.NewFilm();
+        FilmManagementTests.AddScene(film, "G", "S", count);
+        return Enumerable.Range(1, count).Select(i => new AviUtil.FileNameStruct { JpgName = film.FilmPath + "S" + Path.DirectorySeparatorChar + "Frame" + Path.DirectorySeparatorChar + "F_" + i.ToString("0000") + ".jpg", WavName = "" }).ToArray();
+    }
+
+    [Fact]
+    public void SoundOfEachFrameStartsAtItsTimeUncompressed()
+    {
+        string dir = TestUtil.TempDir() + Path.DirectorySeparatorChar;
+        foreach (int[] f in new[] { new[] { 44100, 16, 2 }, new[] { 22050, 8, 1 } })
+        {
+            int rate = f[0], bits = f[1], channels = f[2], spf = rate / 10;
+            // 第2帧的声音长于一帧，到第3帧的声音开始时为止；第1、4帧没有声音
+            AviUtil.FileNameStruct[] list = Frames(4);
+            list[1].WavName = dir + bits + "a.wav";
+            list[2].WavName = dir + bits + "b.wav";
+            FilmManagementTests.WriteWav(list[1].WavName, rate, (short)bits, (short)channels, spf + 1500, 100);
+            FilmManagementTests.WriteWav(list[2].WavName, rate, (short)bits, (short)channels, 100, -50);
+            string avi = dir + bits + ".avi";
+            AviUtil.CompressAvi = false;
+            Assert.Equal(AviUtil.Result.Success, AviUtil.CreateAvi(list, 10, avi, "msvc", 8500));
+
+            Assert.Equal("codec_name=rawvideo|codec_tag_string=[0][0][0][0]|r_frame_rate=10/1|nb_read_frames=4", FilmManagementTests.Probe(avi, "v"));
+            Assert.Equal("codec_name=" + (bits == 8 ? "pcm_u8" : "pcm_s16le") + "|sample_rate=" + rate + "|channels=" + channels, FilmManagementTests.Probe(avi, "a"));
+            FilmManagementTests.Run("ffmpeg", "-v error -i \"" + avi + "\" -map 0:a -c copy -f " + (bits == 8 ? "u8" : "s16le") + " \"" + avi + ".raw\"");
+            byte[] raw = File.ReadAllBytes(avi + ".raw");
+            int align = channels * bits / 8;
+            Assert.Equal(4 * spf * align, raw.Length);
+            int[] at = { 0, spf - 1, spf, 2 * spf - 1, 2 * spf, 2 * spf + 99, 2 * spf + 100, 4 * spf - 1 };
+            Assert.Equal(new[] { 0, 0, 100, 100, -50, -50, 0, 0 }, at.Select(k => bits == 8 ? raw[k * align] - 128 : BitConverter.ToInt16(raw, k * align)));
+        }
+    }
+
+    [Fact]
+    public void FailuresGiveTheirResult()
+    {
+        string dir = TestUtil.TempDir() + Path.DirectorySeparatorChar;
+        AviUtil.FileNameStruct[] list = Frames(2);
+        AviUtil.CompressAvi = true;
+        // 读不出的声音文件：不生成文件
+        list[1].WavName = dir + "bad.wav";
+        File.WriteAllText(list[1].WavName, "RIFF, but not a sound");
+        AviUtil.Result r = AviUtil.CreateAvi(list, 10, dir + "a.avi", "divx", 8500);
+        Assert.Equal(AviUtil.Result.ReadAudioFailed, r);
+        Assert.Equal("读取声音文件失败", AviUtil.ReturnResultMsg((int)r));
+        Assert.False(File.Exists(dir + "a.avi"));
+        // 不能建立的文件
+        list[1].WavName = "";
+        r = AviUtil.CreateAvi(list, 10, dir + "no" + Path.DirectorySeparatorChar + "a.avi", "divx", 8500);
+        Assert.Equal(AviUtil.Result.OpenFileFailed, r);
+        Assert.Equal("不能创建AVI文件", AviUtil.ReturnResultMsg((int)r));
+    }
+}
