@@ -7,7 +7,6 @@ using Xunit;
 /// <summary>
 /// AviUtil.CreateAvi：帧的顺序和帧率、由各帧声音拼成的PCM声音流、未压缩的视频、失败的结果。
 /// </summary>
-[Collection("Avi")]
 public class AviTests
 {
     static AviUtil.FileNameStruct[] Frames(int count)

@@ -11,7 +11,6 @@ using Xunit;
 /// <summary>
 /// 影片管理（ldFormSetFilm）：树、拖动、改名、删除、每秒帧数、保存，以及生成AVI文件。
 /// </summary>
-[Collection("Avi")]
 public class FilmManagementTests
 {
     static readonly char Sep = Path.DirectorySeparatorChar;
