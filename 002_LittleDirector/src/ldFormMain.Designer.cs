@@ -156,7 +156,6 @@ namespace LittleDirector
             // SetFilmButton
             // 
             this.SetFilmButton.BackColor = System.Drawing.Color.Transparent;
-            this.SetFilmButton.Enabled = false;
             this.SetFilmButton.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.SetFilmButton.ForeColor = System.Drawing.Color.WhiteSmoke;
             this.SetFilmButton.Image = ((System.Drawing.Image)(resources.GetObject("SetFilmButton.Image")));
@@ -454,7 +453,7 @@ namespace LittleDirector
             // SceneFrameLabel
             // 
             this.SceneFrameLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SceneFrameLabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SceneFrameLabel.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SceneFrameLabel.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.SceneFrameLabel.Location = new System.Drawing.Point(4, 4);
             this.SceneFrameLabel.Name = "SceneFrameLabel";
@@ -467,7 +466,7 @@ namespace LittleDirector
             // SceneTimeLabel
             // 
             this.SceneTimeLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.SceneTimeLabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SceneTimeLabel.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SceneTimeLabel.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.SceneTimeLabel.Location = new System.Drawing.Point(4, 4);
             this.SceneTimeLabel.Name = "SceneTimeLabel";
