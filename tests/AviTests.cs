@@ -11,9 +11,8 @@ public class AviTests
 {
     static AviUtil.FileNameStruct[] Frames(int count)
     {
-        FilmDsp film = FilmManagementTests.NewFilm();
-        FilmManagementTests.AddScene(film, "G", "S", count);
-        return Enumerable.Range(1, count).Select(i => new AviUtil.FileNameStruct { JpgName = film.FilmPath + "S" + Path.DirectorySeparatorChar + "Frame" + Path.DirectorySeparatorChar + "F_" + i.ToString("0000") + ".jpg", WavName = "" }).ToArray();
+        string scene = FilmManagementTests.AddScene(TestUtil.NewFilm(32, 24, 10, "F44100H16B2C"), "G", "S", count);
+        return Enumerable.Range(1, count).Select(i => new AviUtil.FileNameStruct { JpgName = Path.Combine(scene, "Frame", "F_" + i.ToString("0000") + ".jpg"), WavName = "" }).ToArray();
     }
 
     [Fact]
@@ -27,15 +26,15 @@ public class AviTests
             AviUtil.FileNameStruct[] list = Frames(4);
             list[1].WavName = dir + bits + "a.wav";
             list[2].WavName = dir + bits + "b.wav";
-            FilmManagementTests.WriteWav(list[1].WavName, rate, (short)bits, (short)channels, spf + 1500, 100);
-            FilmManagementTests.WriteWav(list[2].WavName, rate, (short)bits, (short)channels, 100, -50);
+            TestUtil.WriteWav(list[1].WavName, rate, (short)bits, (short)channels, spf + 1500, 100);
+            TestUtil.WriteWav(list[2].WavName, rate, (short)bits, (short)channels, 100, -50);
             string avi = dir + bits + ".avi";
             AviUtil.CompressAvi = false;
             Assert.Equal(AviUtil.Result.Success, AviUtil.CreateAvi(list, 10, avi, "msvc", 8500));
 
-            Assert.Equal("codec_name=rawvideo|codec_tag_string=[0][0][0][0]|r_frame_rate=10/1|nb_read_frames=4", FilmManagementTests.Probe(avi, "v"));
-            Assert.Equal("codec_name=" + (bits == 8 ? "pcm_u8" : "pcm_s16le") + "|sample_rate=" + rate + "|channels=" + channels, FilmManagementTests.Probe(avi, "a"));
-            FilmManagementTests.Run("ffmpeg", "-v error -i \"" + avi + "\" -map 0:a -c copy -f " + (bits == 8 ? "u8" : "s16le") + " \"" + avi + ".raw\"");
+            Assert.Equal("codec_name=rawvideo|codec_tag_string=[0][0][0][0]|r_frame_rate=10/1|nb_read_frames=4", TestUtil.Probe(avi, "v"));
+            Assert.Equal("codec_name=" + (bits == 8 ? "pcm_u8" : "pcm_s16le") + "|sample_rate=" + rate + "|channels=" + channels, TestUtil.Probe(avi, "a"));
+            TestUtil.Run("ffmpeg", "-v error -i \"" + avi + "\" -map 0:a -c copy -f " + (bits == 8 ? "u8" : "s16le") + " \"" + avi + ".raw\"");
             byte[] raw = File.ReadAllBytes(avi + ".raw");
             int align = channels * bits / 8;
             Assert.Equal(4 * spf * align, raw.Length);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using LittleDirector;
@@ -12,46 +11,14 @@ using Xunit;
 /// </summary>
 public class CameraTests
 {
-    static string Sep(params string[] parts) { return string.Join(Path.DirectorySeparatorChar.ToString(), parts); }
-
-    /// <summary>Mono的文件对话框和消息框：按下写着text的按钮。</summary>
-    static void Press(Form f, string text)
-    {
-        foreach (Control c in f.Controls)
-            if (c is Button && c.Text == text) { ((Button)c).PerformClick(); return; }
-        f.Close();
-    }
-
-    /// <summary>按主窗口的按钮（经它的点击事件），对话框交给answer，返回看到的文字。</summary>
-    static List<string> Click(ldFormMain main, string handler, string button, Action<Form> answer = null)
-    {
-        return TestUtil.WithDialogs(() => TestUtil.Call(main, handler, TestUtil.Get<Control>(main, button), EventArgs.Empty), answer);
-    }
-
     static string Text(ldFormMain main, string label) { return TestUtil.Get<Label>(main, label).Text; }
 
     static myFrameList List(ldFormMain main) { return TestUtil.Get<myFrameList>(main, "SceneFrameList"); }
 
-    /// <summary>一种颜色的jpg。</summary>
-    static string Jpg(string file, Color c, int w, int h)
-    {
-        using (Bitmap b = new Bitmap(w, h))
-        {
-            using (Graphics g = Graphics.FromImage(b)) g.Clear(c);
-            b.Save(file, ImageFormat.Jpeg);
-        }
-        return file;
-    }
-
-    static Bitmap Load(string file)
-    {
-        using (FileStream fs = new FileStream(file, FileMode.Open, FileAccess.Read)) return new Bitmap(Image.FromStream(fs));
-    }
-
     /// <summary>图像中心的颜色是否接近c。</summary>
     static bool Near(Color c, string file)
     {
-        using (Bitmap b = Load(file)) { Color p = b.GetPixel(160, 120); return Math.Abs(p.R - c.R) + Math.Abs(p.G - c.G) + Math.Abs(p.B - c.B) < 30; }
+        using (Bitmap b = TestUtil.LoadBitmap(file)) { Color p = b.GetPixel(160, 120); return Math.Abs(p.R - c.R) + Math.Abs(p.G - c.G) + Math.Abs(p.B - c.B) < 30; }
     }
 
     /// <summary>
@@ -60,38 +27,19 @@ public class CameraTests
     /// </summary>
     static ldFormMain OpenScene(out string scene, params Color[] frames)
     {
-        string dir = TestUtil.TempDir();
-        FilmDsp film = new FilmDsp { FilmName = "影片", FilmPath = dir + Path.DirectorySeparatorChar, FrameSize = new Size(320, 240),
-            FrameTime = 12, WaveFormat = "F22050H16B1C", XmlFileName = Sep(dir, "影片.lds") };
-        SystemLib.CreateXmlFile(film);
-        SystemLib.AddGroupToXml(film.XmlFileName, "组");
-        SystemLib.AddSceneToXml(film.XmlFileName, "组", "镜头", "镜头");
-        scene = Sep(dir, "镜头");
-        Directory.CreateDirectory(Sep(scene, "Frame"));
-        Directory.CreateDirectory(Sep(scene, "Music"));
-        for (int i = 0; i < frames.Length; i++)
-            Jpg(Sep(scene, "Frame", "F_000" + (i + 1) + ".jpg"), frames[i], 320, 240);
+        FilmDsp film = TestUtil.NewFilm(320, 240, 12, "F22050H16B1C");
+        scene = TestUtil.AddScene(film, "组", "镜头", frames);
         if (frames.Length > 0)
-            File.WriteAllText(Sep(scene, "Music", "F_000" + frames.Length + ".wav"), "声音");
+            File.WriteAllText(Path.Combine(scene, "Music", "F_000" + frames.Length + ".wav"), "声音");
 
-        ldFormMain main = TestUtil.OpenMain();
-        main.CurrentFilm = SystemLib.GetSystemInfo(film.XmlFileName);
-        TestUtil.Get<ListView>(main, "ScenesListView").Items[0].Selected = true;
-        Click(main, "SceneButton_Click", "OpenSceneButton");
+        ldFormMain main = TestUtil.OpenScene(film);
         Assert.Equal("镜头", Text(main, "SceneLabel"));
         return main;
     }
 
-    /// <summary>在胶片条上点选第slot个缩略图。</summary>
-    static void Select(ldFormMain main, int slot)
-    {
-        TestUtil.Call(List(main), "pictureBox_MouseClick", TestUtil.Get<FlowLayoutPanel>(List(main), "PicPanel").Controls[slot],
-            new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
-    }
-
     static string[] Files(string scene, string folder)
     {
-        string[] s = Array.ConvertAll(Directory.GetFiles(Sep(scene, folder)), Path.GetFileName);
+        string[] s = Array.ConvertAll(Directory.GetFiles(Path.Combine(scene, folder)), Path.GetFileName);
         Array.Sort(s);
         return s;
     }
@@ -104,13 +52,13 @@ public class CameraTests
         try
         {
             // 窗口显示后摄像头已打开，再打开就提示
-            Assert.Contains("视频设备已打开或打开失败！", Click(main, "VideoButton_Click", "StratVideoButton"));
-            Assert.Empty(Click(main, "VideoButton_Click", "StopVideoButton"));
+            Assert.Contains("视频设备已打开或打开失败！", TestUtil.ClickButton(main, "VideoButton_Click", "StratVideoButton"));
+            Assert.Empty(TestUtil.ClickButton(main, "VideoButton_Click", "StopVideoButton"));
             // 停止后没有图像可抓
-            Assert.Contains("抓拍图像失败。", Click(main, "VideoButton_Click", "SnapPicButton"));
+            Assert.Contains("抓拍图像失败。", TestUtil.ClickButton(main, "VideoButton_Click", "SnapPicButton"));
             Assert.Empty(Files(scene, "Frame"));
-            Assert.Empty(Click(main, "VideoButton_Click", "StratVideoButton"));
-            Assert.Empty(Click(main, "VideoButton_Click", "SnapPicButton"));
+            Assert.Empty(TestUtil.ClickButton(main, "VideoButton_Click", "StratVideoButton"));
+            Assert.Empty(TestUtil.ClickButton(main, "VideoButton_Click", "SnapPicButton"));
             Assert.Equal(new[] { "F_0001.jpg" }, Files(scene, "Frame"));
         }
         finally { main.Dispose(); }
@@ -124,7 +72,7 @@ public class CameraTests
         {
             foreach (string[] item in new[] { new[] { "CameraFormatMenuItem", "视频格式" }, new[] { "CameraSourceMenuItem", "视频源" } })
                 Assert.Equal(item[1], TestUtil.WithDialogs(() => TestUtil.Call(main, "CameraMenuItem_Click",
-                    TestUtil.Get<ToolStripMenuItem>(main, item[0]), EventArgs.Empty), f => Press(f, "取消"))[0]);
+                    TestUtil.Get<ToolStripMenuItem>(main, item[0]), EventArgs.Empty), f => TestUtil.Press(f, "取消"))[0]);
         }
         finally { main.Dispose(); }
     }
@@ -136,17 +84,17 @@ public class CameraTests
         ldFormMain main = OpenScene(out scene);
         try
         {
-            Assert.Empty(Click(main, "VideoButton_Click", "SnapPicButton"));
+            Assert.Empty(TestUtil.ClickButton(main, "VideoButton_Click", "SnapPicButton"));
             // 空格只在键盘抓拍模式下才到达窗口
             Assert.False(main.KeyPreview);
-            Click(main, "VideoButton_Click", "KeySnapPicButton");
+            TestUtil.ClickButton(main, "VideoButton_Click", "KeySnapPicButton");
             Assert.True(main.KeyPreview);
             TestUtil.WithDialogs(() => TestUtil.Call(main, "ldFormMain_KeyUp", main, new KeyEventArgs(Keys.Space)));
 
             Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
             foreach (string f in Files(scene, "Frame"))
-                using (Bitmap b = Load(Sep(scene, "Frame", f))) Assert.Equal(new Size(320, 240), b.Size);
-            Assert.NotEqual(File.ReadAllBytes(Sep(scene, "Frame", "F_0001.jpg")), File.ReadAllBytes(Sep(scene, "Frame", "F_0002.jpg")));
+                using (Bitmap b = TestUtil.LoadBitmap(Path.Combine(scene, "Frame", f))) Assert.Equal(new Size(320, 240), b.Size);
+            Assert.NotEqual(File.ReadAllBytes(Path.Combine(scene, "Frame", "F_0001.jpg")), File.ReadAllBytes(Path.Combine(scene, "Frame", "F_0002.jpg")));
             Assert.Equal(2, List(main).FrameDspList.Length);
             Assert.NotNull(TestUtil.Get<FlowLayoutPanel>(List(main), "PicPanel").Controls[1].Tag);
             Assert.Equal("2", Text(main, "SceneFrameLabel"));
@@ -161,7 +109,7 @@ public class CameraTests
         ldFormMain main = TestUtil.OpenMain();
         try
         {
-            Assert.Contains("请先选择有效的镜头。", Click(main, "VideoButton_Click", "SnapPicButton"));
+            Assert.Contains("请先选择有效的镜头。", TestUtil.ClickButton(main, "VideoButton_Click", "SnapPicButton"));
         }
         finally { main.Dispose(); }
     }
@@ -173,12 +121,12 @@ public class CameraTests
         ldFormMain main = OpenScene(out scene, Color.Red);
         try
         {
-            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = Jpg(Sep(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
-            List<string> seen = Click(main, "VideoButton_Click", "LoadPicButton", f => Press(f, "Open"));
+            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = TestUtil.WriteJpg(Path.Combine(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
+            List<string> seen = TestUtil.ClickButton(main, "VideoButton_Click", "LoadPicButton", f => TestUtil.Press(f, "Open"));
             Assert.DoesNotContain("提示信息", seen);
             Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
-            Assert.True(Near(Color.Blue, Sep(scene, "Frame", "F_0002.jpg")));
-            using (Bitmap b = Load(Sep(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
+            Assert.True(Near(Color.Blue, Path.Combine(scene, "Frame", "F_0002.jpg")));
+            using (Bitmap b = TestUtil.LoadBitmap(Path.Combine(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
             Assert.Equal("2", Text(main, "SceneFrameLabel"));
         }
         finally { main.Dispose(); }
@@ -192,15 +140,15 @@ public class CameraTests
         try
         {
             // 没有选中帧时提示
-            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = Jpg(Sep(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
-            Assert.Contains("请先选择需插入的图像位置。", Click(main, "FrameButton_Click", "InsertFrameButton", f => Press(f, "Open")));
-            Select(main, 1);
-            Assert.DoesNotContain("提示信息", Click(main, "FrameButton_Click", "InsertFrameButton", f => Press(f, "Open")));
+            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = TestUtil.WriteJpg(Path.Combine(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
+            Assert.Contains("请先选择需插入的图像位置。", TestUtil.ClickButton(main, "FrameButton_Click", "InsertFrameButton", f => TestUtil.Press(f, "Open")));
+            TestUtil.SelectFrame(main, 1);
+            Assert.DoesNotContain("提示信息", TestUtil.ClickButton(main, "FrameButton_Click", "InsertFrameButton", f => TestUtil.Press(f, "Open")));
 
             Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg", "F_0003.jpg", "F_0004.jpg" }, Files(scene, "Frame"));
             Color[] order = { Color.Red, Color.Blue, Color.Green, Color.Yellow };
-            for (int i = 0; i < 4; i++) Assert.True(Near(order[i], Sep(scene, "Frame", "F_000" + (i + 1) + ".jpg")));
-            using (Bitmap b = Load(Sep(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
+            for (int i = 0; i < 4; i++) Assert.True(Near(order[i], Path.Combine(scene, "Frame", "F_000" + (i + 1) + ".jpg")));
+            using (Bitmap b = TestUtil.LoadBitmap(Path.Combine(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
             // 声音跟着它的帧
             Assert.Equal(new[] { "F_0004.wav" }, Files(scene, "Music"));
             Assert.Equal("4", Text(main, "SceneFrameLabel"));
@@ -215,18 +163,18 @@ public class CameraTests
         ldFormMain main = OpenScene(out scene, Color.Red, Color.Green, Color.Blue);
         try
         {
-            Select(main, 0);
+            TestUtil.SelectFrame(main, 0);
             foreach (string answer in new[] { "No", "Yes" })
-                Assert.Contains("是否真的删除选中图像？", Click(main, "FrameButton_Click", "DeleteFrameButton", f => Press(f, answer)));
+                Assert.Contains("是否真的删除选中图像？", TestUtil.ClickButton(main, "FrameButton_Click", "DeleteFrameButton", f => TestUtil.Press(f, answer)));
 
             Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
-            Assert.True(Near(Color.Green, Sep(scene, "Frame", "F_0001.jpg")));
-            Assert.True(Near(Color.Blue, Sep(scene, "Frame", "F_0002.jpg")));
+            Assert.True(Near(Color.Green, Path.Combine(scene, "Frame", "F_0001.jpg")));
+            Assert.True(Near(Color.Blue, Path.Combine(scene, "Frame", "F_0002.jpg")));
             Assert.Equal(new[] { "F_0002.wav" }, Files(scene, "Music"));
             Assert.Equal("2", Text(main, "SceneFrameLabel"));
             Assert.Equal("00:00:2", Text(main, "SceneTimeLabel"));
             // 删除后没有选中的帧
-            Assert.Contains("请先选择需删除的图像。", Click(main, "FrameButton_Click", "DeleteFrameButton", f => Press(f, f.Text == "信息提示" ? "Yes" : "OK")));
+            Assert.Contains("请先选择需删除的图像。", TestUtil.ClickButton(main, "FrameButton_Click", "DeleteFrameButton", f => TestUtil.Press(f, f.Text == "信息提示" ? "Yes" : "OK")));
         }
         finally { main.Dispose(); }
     }
@@ -239,11 +187,11 @@ public class CameraTests
         ldFormCompare compare = TestUtil.Get<ldFormCompare>(main, "comparePic");
         try
         {
-            Assert.Contains("请先选择有效的图像才可以进行对比", Click(main, "VideoButton_Click", "StartCompareButton"));
+            Assert.Contains("请先选择有效的图像才可以进行对比", TestUtil.ClickButton(main, "VideoButton_Click", "StartCompareButton"));
             Assert.False(compare.Visible);
 
-            Select(main, 0);
-            Click(main, "VideoButton_Click", "StartCompareButton");
+            TestUtil.SelectFrame(main, 0);
+            TestUtil.ClickButton(main, "VideoButton_Click", "StartCompareButton");
             Assert.True(compare.Visible);
             Assert.Same(List(main).CurrentFrame.FrameImage, compare.picturebox.Image);
             Assert.Equal(new Point(main.Location.X + 27, main.Location.Y + 84), compare.Location);
@@ -253,11 +201,11 @@ public class CameraTests
 
             // 对比时抓拍，对比的是刚抓拍的帧
             Image selected = compare.picturebox.Image;
-            Click(main, "VideoButton_Click", "SnapPicButton");
+            TestUtil.ClickButton(main, "VideoButton_Click", "SnapPicButton");
             Assert.NotSame(selected, compare.picturebox.Image);
             Assert.Same(List(main).CurrentFrame.FrameImage, compare.picturebox.Image);
 
-            Click(main, "VideoButton_Click", "StopCompareButton");
+            TestUtil.ClickButton(main, "VideoButton_Click", "StopCompareButton");
             Assert.False(compare.Visible);
         }
         finally { main.Dispose(); }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -13,66 +12,12 @@ using Xunit;
 /// </summary>
 public class FilmManagementTests
 {
-    static readonly char Sep = Path.DirectorySeparatorChar;
-
-    /// <summary>新建影片：32x24的帧，44.1KHz 16位立体声，每秒10帧。</summary>
-    internal static FilmDsp NewFilm()
+    /// <summary>在组中加一个镜头，frames帧（颜色各不相同），soundFrames为有声音的帧号；返回镜头文件夹。</summary>
+    internal static string AddScene(FilmDsp film, string group, string scene, int frames, params int[] soundFrames)
     {
-        string dir = TestUtil.TempDir() + Sep;
-        FilmDsp film = new FilmDsp { FilmName = "影片", FilmPath = dir, FrameSize = new Size(32, 24), FrameTime = 10, WaveFormat = "F44100H16B2C", XmlFileName = dir + "影片.lds" };
-        SystemLib.CreateXmlFile(film);
-        return film;
-    }
-
-    /// <summary>在组中加一个镜头（scene为null时只加组），soundFrames为有声音的帧号。</summary>
-    internal static void AddScene(FilmDsp film, string group, string scene, int frames, params int[] soundFrames)
-    {
-        SystemLib.AddGroupToXml(film.XmlFileName, group);
-        if (scene == null) return;
-        SystemLib.AddSceneToXml(film.XmlFileName, group, scene, scene);
-        string path = film.FilmPath + scene + Sep;
-        Directory.CreateDirectory(path + "Frame");
-        Directory.CreateDirectory(path + "Music");
-        for (int i = 1; i <= frames; i++)
-        {
-            using (Bitmap b = new Bitmap(32, 24))
-            {
-                using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.FromArgb(i * 40, 80, 200));
-                MyImageWaveLib.SaveImageAsJpg(b, path + "Frame" + Sep + "F_" + i.ToString("0000") + ".jpg", 90, film.FrameSize);
-            }
-        }
-        foreach (int i in soundFrames) WriteWav(path + "Music" + Sep + "F_" + i.ToString("0000") + ".wav", 44100, 16, 2, 2000, 1000);
-    }
-
-    /// <summary>写PCM的WAV文件，count个值为value的采样（8位时存为value+128）。</summary>
-    internal static void WriteWav(string file, int rate, short bits, short channels, int count, int value)
-    {
-        int align = channels * bits / 8;
-        using (BinaryWriter w = new BinaryWriter(File.Create(file)))
-        {
-            w.Write("RIFF".ToCharArray()); w.Write(36 + count * align); w.Write("WAVEfmt ".ToCharArray());
-            w.Write(16); w.Write((short)1); w.Write(channels); w.Write(rate); w.Write(rate * align); w.Write((short)align); w.Write(bits);
-            w.Write("data".ToCharArray()); w.Write(count * align);
-            for (int i = 0; i < count * channels; i++)
-            {
-                if (bits == 8) w.Write((byte)(value + 128)); else w.Write((short)value);
-            }
-        }
-    }
-
-    /// <summary>ffprobe给出的视频流（v）或声音流（a）的编码、标记、帧率、帧数或采样率、声道数。</summary>
-    internal static string Probe(string file, string stream)
-    {
-        string entries = stream == "v" ? "codec_name,codec_tag_string,r_frame_rate,nb_read_frames" : "codec_name,sample_rate,channels";
-        return Run("ffprobe", "-v error -count_frames -select_streams " + stream + " -show_entries stream=" + entries + " -of compact=p=0 \"" + file + "\"").Trim();
-    }
-
-    internal static string Run(string exe, string args)
-    {
-        using (Process p = Process.Start(new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true }))
-        {
-            return p.StandardOutput.ReadToEnd();
-        }
+        string path = TestUtil.AddScene(film, group, scene, Enumerable.Range(1, frames).Select(i => Color.FromArgb(i * 40, 80, 200)).ToArray());
+        foreach (int i in soundFrames) TestUtil.WriteWav(Path.Combine(path, "Music", "F_" + i.ToString("0000") + ".wav"), 44100, 16, 2, 2000, 1000);
+        return path;
     }
 
     static string Describe(TreeView tv)
@@ -84,35 +29,23 @@ public class FilmManagementTests
     static List<string> Answer(Action action, params string[] buttons)
     {
         Queue<string> q = new Queue<string>(buttons);
-        return TestUtil.WithDialogs(action, f =>
-        {
-            if (f is ldFormSetFilm) return;
-            string b = q.Dequeue();
-            foreach (Control c in f.Controls) if (c is Button && c.Text == b) ((Button)c).PerformClick();
-        });
-    }
-
-    static ldFormMain OpenFilm(FilmDsp film)
-    {
-        ldFormMain main = TestUtil.OpenMain();
-        main.CurrentFilm = SystemLib.GetSystemInfo(film.XmlFileName);
-        return main;
+        return TestUtil.WithDialogs(action, f => { if (!(f is ldFormSetFilm)) TestUtil.Press(f, q.Dequeue()); });
     }
 
     [Fact]
     public void ManageFilmIsSavedOnClose()
     {
-        FilmDsp film = NewFilm();
+        FilmDsp film = TestUtil.NewFilm(32, 24, 10, "F44100H16B2C");
         foreach (string s in new[] { "G1/S1", "G1/S2", "G1/S5", "G2/S3", "G2/S4" }) AddScene(film, s.Split('/')[0], s.Split('/')[1], 1);
-        AddScene(film, "G3", null, 0);
-        ldFormMain main = OpenFilm(film);
+        SystemLib.AddGroupToXml(film.XmlFileName, "G3");
+        ldFormMain main = TestUtil.OpenFilm(film);
         string seen = null;
         decimal fps = 0;
         Exception error = null;
         // 从主窗口的影片管理按钮打开两次：先修改，关闭后再看保存的结果
         foreach (bool edit in new[] { true, false })
         {
-            TestUtil.WithDialogs(() => TestUtil.Call(main, "FilmButton_Click", TestUtil.Get<Control>(main, "SetFilmButton"), EventArgs.Empty), f =>
+            TestUtil.ClickButton(main, "FilmButton_Click", "SetFilmButton", f =>
             {
                 if (!(f is ldFormSetFilm)) return;
                 // 在定时器之外（对话框的消息循环中）操作，其中的提示框由内层的WithDialogs回答；
@@ -182,14 +115,10 @@ public class FilmManagementTests
         TestUtil.Get<ComboBox>(sf, "TypeComboBox").Text = codec;
         List<string> seen = TestUtil.WithDialogs(() => TestUtil.Call(sf, "OutButton_Click", null, EventArgs.Empty), f =>
         {
-            Button save = null;
+            // 文件名框（另一个是DropDownList的文件类型框）
             foreach (Control c in f.Controls)
-            {
-                // 文件名框（另一个是DropDownList的文件类型框）
                 if (c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = aviFile;
-                if (c is Button && c.Text == "Save") save = (Button)c;
-            }
-            if (save != null) save.PerformClick(); else f.Close();
+            TestUtil.Press(f, "Save");
         });
         return string.Join("\n", seen);
     }
@@ -197,12 +126,12 @@ public class FilmManagementTests
     [Fact]
     public void ExportSceneGroupAndFilm()
     {
-        FilmDsp film = NewFilm();
+        FilmDsp film = TestUtil.NewFilm(32, 24, 10, "F44100H16B2C");
         AddScene(film, "G1", "S1", 2, 2);
         AddScene(film, "G1", "S2", 2);
         AddScene(film, "G2", "S3", 1, 1);
         AddScene(film, "G3", "S4", 0);
-        ldFormMain main = OpenFilm(film);
+        ldFormMain main = TestUtil.OpenFilm(film);
         using (ldFormSetFilm sf = new ldFormSetFilm(main))
         {
             sf.Show();
@@ -211,12 +140,12 @@ public class FilmManagementTests
             Assert.Contains("生成文件完毕。", Export(sf, "S2", "msvc", dir + "s2.avi"));
             Assert.Contains("生成文件完毕。", Export(sf, "G1", "divx", dir + "g1.avi"));
             Assert.Contains("生成文件完毕。", Export(sf, "影片", "h264", dir + "film.avi"));
-            Assert.Equal("codec_name=msvideo1|codec_tag_string=MSVC|r_frame_rate=10/1|nb_read_frames=2", Probe(dir + "s2.avi", "v"));
-            Assert.Equal("", Probe(dir + "s2.avi", "a"));
-            Assert.Equal("codec_name=mpeg4|codec_tag_string=DIVX|r_frame_rate=10/1|nb_read_frames=4", Probe(dir + "g1.avi", "v"));
-            Assert.Equal("codec_name=pcm_s16le|sample_rate=44100|channels=2", Probe(dir + "g1.avi", "a"));
-            Assert.Equal("codec_name=h264|codec_tag_string=H264|r_frame_rate=10/1|nb_read_frames=5", Probe(dir + "film.avi", "v"));
-            Assert.Equal("codec_name=pcm_s16le|sample_rate=44100|channels=2", Probe(dir + "film.avi", "a"));
+            Assert.Equal("codec_name=msvideo1|codec_tag_string=MSVC|r_frame_rate=10/1|nb_read_frames=2", TestUtil.Probe(dir + "s2.avi", "v"));
+            Assert.Equal("", TestUtil.Probe(dir + "s2.avi", "a"));
+            Assert.Equal("codec_name=mpeg4|codec_tag_string=DIVX|r_frame_rate=10/1|nb_read_frames=4", TestUtil.Probe(dir + "g1.avi", "v"));
+            Assert.Equal("codec_name=pcm_s16le|sample_rate=44100|channels=2", TestUtil.Probe(dir + "g1.avi", "a"));
+            Assert.Equal("codec_name=h264|codec_tag_string=H264|r_frame_rate=10/1|nb_read_frames=5", TestUtil.Probe(dir + "film.avi", "v"));
+            Assert.Equal("codec_name=pcm_s16le|sample_rate=44100|channels=2", TestUtil.Probe(dir + "film.avi", "a"));
 
             Assert.Contains("生成文件失败，原因“系统中没有安装所选的压缩算法”。", Export(sf, "S1", "iv41", dir + "iv41.avi"));
             Assert.Contains("所选项目不包括图像文件，不能生成AVI文件。", Export(sf, "S4", "msvc", dir + "s4.avi"));

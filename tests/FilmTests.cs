@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using LittleDirector;
@@ -10,17 +9,6 @@ using Xunit;
 /// <summary>新建影片、打开影片、新建镜头、打开镜头：经主窗口的按钮和对话框</summary>
 public class FilmTests
 {
-    /// <summary>在 dir 下建一部影片并像“打开影片”那样打开</summary>
-    static ldFormMain MainWithFilm(string dir)
-    {
-        FilmDsp film = new FilmDsp { FilmName = "片", FilmPath = dir + Path.DirectorySeparatorChar, FrameSize = new Size(320, 240), FrameTime = 10, WaveFormat = "F44100H16B2C" };
-        film.XmlFileName = film.FilmPath + "片.lds";
-        Assert.True(SystemLib.CreateXmlFile(film));
-        ldFormMain main = TestUtil.OpenMain();
-        main.CurrentFilm = SystemLib.GetSystemInfo(film.XmlFileName);
-        return main;
-    }
-
     /// <summary>在对话框自己的消息循环里点“确定”（提示框才会被关掉），之后关掉对话框</summary>
     static void Click(Form f)
     {
@@ -36,10 +24,7 @@ public class FilmTests
     {
         string dir = TestUtil.TempDir();
         ldFormMain main = TestUtil.OpenMain();
-        Control button = TestUtil.Get<Control>(main, "NewFilmButton");
-        Func<string, List<string>> newFilm = name => TestUtil.WithDialogs(
-            () => TestUtil.Call(main, "FilmButton_Click", button, EventArgs.Empty),
-            f =>
+        Func<string, List<string>> newFilm = name => TestUtil.ClickButton(main, "FilmButton_Click", "NewFilmButton", f =>
             {
                 if (!(f is ldFormNewFilm)) { f.Close(); return; }
                 TestUtil.Get<TextBox>(f, "NameTextBox").Text = name;
@@ -71,13 +56,10 @@ public class FilmTests
     [Fact]
     public void NewScene()
     {
-        string dir = TestUtil.TempDir();
-        ldFormMain main = MainWithFilm(dir);
-        Control button = TestUtil.Get<Control>(main, "NewSceneButton");
+        FilmDsp film = TestUtil.NewFilm(320, 240, 10, "F44100H16B2C");
+        ldFormMain main = TestUtil.OpenFilm(film);
         string[] groups = null;
-        Func<string, List<string>> newScene = name => TestUtil.WithDialogs(
-            () => TestUtil.Call(main, "SceneButton_Click", button, EventArgs.Empty),
-            f =>
+        Func<string, List<string>> newScene = name => TestUtil.ClickButton(main, "SceneButton_Click", "NewSceneButton", f =>
             {
                 if (!(f is ldFormNewScene)) { f.Close(); return; }
                 ComboBox group = TestUtil.Get<ComboBox>(f, "GroupComboBox");
@@ -89,7 +71,7 @@ public class FilmTests
             });
         Assert.Contains("请输入场景和镜头名称。", newScene(""));
         Assert.DoesNotContain("提示信息", newScene("镜头一"));
-        string path = dir + Path.DirectorySeparatorChar + "镜头一";
+        string path = film.FilmPath + "镜头一";
         Assert.True(Directory.Exists(Path.Combine(path, "Frame")) && Directory.Exists(Path.Combine(path, "Music")));
         ListView list = TestUtil.Get<ListView>(main, "ScenesListView");
         Assert.Equal("第一场", list.Items[0].Group.Header);
@@ -106,20 +88,14 @@ public class FilmTests
     [Fact]
     public void OpenSceneFramesInOrder()
     {
-        string dir = TestUtil.TempDir();
-        string frames = Path.Combine(dir, "s", "Frame");
+        FilmDsp film = TestUtil.NewFilm(320, 240, 10, "F44100H16B2C");
+        string frames = Path.Combine(film.FilmPath, "s", "Frame");
         Directory.CreateDirectory(frames);
-        Directory.CreateDirectory(Path.Combine(dir, "s", "Music"));
-        foreach (int i in new[] { 3, 1, 2 })
-        {
-            using (Bitmap b = new Bitmap(10 + i, 8)) b.Save(Path.Combine(frames, "F_000" + i + ".jpg"), ImageFormat.Jpeg);
-        }
-        ldFormMain main = MainWithFilm(dir);
-        SystemLib.AddGroupToXml(main.CurrentFilm.XmlFileName, "场");
-        SystemLib.AddSceneToXml(main.CurrentFilm.XmlFileName, "场", "镜", "s");
-        main.CurrentFilm = SystemLib.GetSystemInfo(main.CurrentFilm.XmlFileName);
-        TestUtil.Get<ListView>(main, "ScenesListView").Items[0].Selected = true;
-        TestUtil.Call(main, "SceneButton_Click", TestUtil.Get<Control>(main, "OpenSceneButton"), EventArgs.Empty);
+        Directory.CreateDirectory(Path.Combine(film.FilmPath, "s", "Music"));
+        foreach (int i in new[] { 3, 1, 2 }) TestUtil.WriteJpg(Path.Combine(frames, "F_000" + i + ".jpg"), Color.Black, 10 + i, 8);
+        SystemLib.AddGroupToXml(film.XmlFileName, "场");
+        SystemLib.AddSceneToXml(film.XmlFileName, "场", "镜", "s");
+        ldFormMain main = TestUtil.OpenScene(film);
 
         Assert.Equal("镜", TestUtil.Get<Label>(main, "SceneLabel").Text);
         Assert.Equal("3", TestUtil.Get<Label>(main, "SceneFrameLabel").Text);

@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
@@ -10,9 +9,7 @@ public class FilmXmlTests
 {
     static string NewFilm()
     {
-        string dir = TestUtil.TempDir() + Path.DirectorySeparatorChar;
-        FilmDsp film = new FilmDsp { FilmName = "影片", FilmPath = dir, FrameSize = new Size(640, 480), FrameTime = 10, WaveFormat = "F44100H16B2C", XmlFileName = dir + "影片.lds" };
-        Assert.True(SystemLib.CreateXmlFile(film));
+        FilmDsp film = TestUtil.NewFilm(640, 480, 10, "F44100H16B2C");
         Assert.False(SystemLib.CreateXmlFile(film));
         return film.XmlFileName;
     }

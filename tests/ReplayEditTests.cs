@@ -11,37 +11,6 @@ using Xunit;
 /// <summary>Scene replay (ldFormReplay) and frame editing (ldFomrEditPic with myBrushControl).</summary>
 public class ReplayEditTests
 {
-    /// <summary>A jpg of one colour, written the way the program writes frames.</summary>
-    static string Jpg(string dir, string name, Color c, int w, int h)
-    {
-        Bitmap b = new Bitmap(w, h);
-        using (Graphics g = Graphics.FromImage(b)) g.Clear(c);
-        string f = Path.Combine(dir, name);
-        Assert.True(MyImageWaveLib.SaveImageAsJpg(b, f, 100, b.Size));
-        return f;
-    }
-
-    /// <summary>A short 8-bit mono PCM wav of silence.</summary>
-    static string Wav(string dir)
-    {
-        string f = Path.Combine(dir, "F_0002.wav");
-        using (BinaryWriter w = new BinaryWriter(File.Create(f)))
-        {
-            int n = 2205;
-            w.Write(new char[] { 'R', 'I', 'F', 'F' }); w.Write(36 + n);
-            w.Write(new char[] { 'W', 'A', 'V', 'E', 'f', 'm', 't', ' ' }); w.Write(16);
-            w.Write((short)1); w.Write((short)1); w.Write(22050); w.Write(22050); w.Write((short)1); w.Write((short)8);
-            w.Write(new char[] { 'd', 'a', 't', 'a' }); w.Write(n);
-            for (int i = 0; i < n; i++) w.Write((byte)128);
-        }
-        return f;
-    }
-
-    static Bitmap Load(string f)
-    {
-        using (FileStream fs = new FileStream(f, FileMode.Open, FileAccess.Read)) return new Bitmap(Image.FromStream(fs));
-    }
-
     static bool Blue(Color c) { return c.B > 180 && c.R < 80 && c.G < 80; }
     static bool White(Color c) { return c.R > 220 && c.G > 220 && c.B > 220; }
 
@@ -53,10 +22,10 @@ public class ReplayEditTests
         for (int i = 0; i < frames.Length; i++)
         {
             frames[i].FrameIndex = i;
-            frames[i].FrameFileName = Jpg(dir, "F_000" + (i + 1) + ".jpg", Color.FromArgb(i * 50, 0, 0), 160, 120);
+            frames[i].FrameFileName = TestUtil.WriteJpg(Path.Combine(dir, "F_000" + (i + 1) + ".jpg"), Color.FromArgb(i * 50, 0, 0), 160, 120);
             frames[i].MusicFileName = "";
         }
-        frames[1].MusicFileName = Wav(dir);
+        frames[1].MusicFileName = TestUtil.WriteWav(Path.Combine(dir, "F_0002.wav"), 22050, 8, 1, 2205, 0);
         ldFormReplay rp = new ldFormReplay(null, frames, new FilmDsp { FrameTime = 10 });
         try
         {
@@ -90,7 +59,7 @@ public class ReplayEditTests
     {
         string dir = TestUtil.TempDir();
         FrameDsp frame = new FrameDsp();
-        frame.FrameFileName = Jpg(dir, "F_0001.jpg", Color.White, 200, 150);
+        frame.FrameFileName = TestUtil.WriteJpg(Path.Combine(dir, "F_0001.jpg"), Color.White, 200, 150);
         frame.MusicFileName = "";
         ldFomrEditPic ep = new ldFomrEditPic(frame);
         try
@@ -159,7 +128,7 @@ public class ReplayEditTests
             TestUtil.Call(ep, "SaveButton_Click", null, EventArgs.Empty);
             Assert.True(ep.IsDisposed);
 
-            Bitmap saved = Load(frame.FrameFileName);
+            Bitmap saved = TestUtil.LoadBitmap(frame.FrameFileName);
             Assert.Equal(new Size(200, 150), saved.Size);
             Assert.True(White(saved.GetPixel(20, 10)));                                  // dots erased
             Assert.True(Blue(saved.GetPixel(35, 30)));                                   // line

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Text;
 using System.Threading;
@@ -15,17 +14,7 @@ using Xunit;
 /// </summary>
 public class SoundTests
 {
-    static string Sep(params string[] parts) { return string.Join(Path.DirectorySeparatorChar.ToString(), parts); }
-
-    /// <summary>Mono的文件对话框和消息框：按下写着其中一个文字的按钮。</summary>
-    static void Press(Form f, params string[] texts)
-    {
-        foreach (Control c in f.Controls)
-            if (c is Button && Array.IndexOf(texts, c.Text) >= 0) { ((Button)c).PerformClick(); return; }
-        f.Close();
-    }
-
-    static void Accept(Form f) { if (!(f is ldFormRecord)) Press(f, "Open", "Save", "OK"); }
+    static void Accept(Form f) { if (!(f is ldFormRecord)) TestUtil.Press(f, "Open", "Save", "OK"); }
 
     static void Pump(int ms)
     {
@@ -33,42 +22,17 @@ public class SoundTests
         while (sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
     }
 
-    /// <summary>WAV文件：fmt块、一个奇数长的LIST块、data块。</summary>
-    static byte[] Wav(int rate, short bits, short ch, int dataBytes)
-    {
-        MemoryStream ms = new MemoryStream();
-        BinaryWriter w = new BinaryWriter(ms);
-        w.Write(Encoding.ASCII.GetBytes("RIFF")); w.Write(36 + 12 + dataBytes); w.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
-        w.Write(16); w.Write((short)1); w.Write(ch); w.Write(rate); w.Write(rate * ch * bits / 8); w.Write((short)(ch * bits / 8)); w.Write(bits);
-        w.Write(Encoding.ASCII.GetBytes("LIST")); w.Write(3); w.Write(new byte[4]);
-        w.Write(Encoding.ASCII.GetBytes("data")); w.Write(dataBytes); w.Write(new byte[dataBytes]);
-        return ms.ToArray();
-    }
-
     /// <summary>
     /// 磁盘上的影片（22KHz，16位，立体声），一个镜头一帧；打开主窗口、打开镜头、选中这一帧。
     /// </summary>
     static ldFormMain OpenFilm(out string scene, bool withSound)
     {
-        string dir = TestUtil.TempDir();
-        FilmDsp film = new FilmDsp { FilmName = "影片", FilmPath = dir + Path.DirectorySeparatorChar, FrameSize = new Size(64, 48),
-            FrameTime = 10, WaveFormat = "F22050H16B2C", XmlFileName = Sep(dir, "影片.lds") };
-        SystemLib.CreateXmlFile(film);
-        SystemLib.AddGroupToXml(film.XmlFileName, "组");
-        SystemLib.AddSceneToXml(film.XmlFileName, "组", "镜头", "镜头");
-        scene = Sep(dir, "镜头");
-        Directory.CreateDirectory(Sep(scene, "Frame"));
-        Directory.CreateDirectory(Sep(scene, "Music"));
-        using (Bitmap b = new Bitmap(64, 48)) b.Save(Sep(scene, "Frame", "F_0001.jpg"), ImageFormat.Jpeg);
-        if (withSound) File.WriteAllBytes(Sep(scene, "Music", "F_0001.wav"), Wav(22050, 16, 2, 400));
+        FilmDsp film = TestUtil.NewFilm(64, 48, 10, "F22050H16B2C");
+        scene = TestUtil.AddScene(film, "组", "镜头", Color.Black);
+        if (withSound) TestUtil.WriteWav(Path.Combine(scene, "Music", "F_0001.wav"), 22050, 16, 2, 100, 0, true);
 
-        ldFormMain main = TestUtil.OpenMain();
-        main.CurrentFilm = SystemLib.GetSystemInfo(film.XmlFileName);
-        TestUtil.Get<ListView>(main, "ScenesListView").Items[0].Selected = true;
-        TestUtil.Call(main, "SceneButton_Click", TestUtil.Get<Control>(main, "OpenSceneButton"), EventArgs.Empty);
-        myFrameList list = TestUtil.Get<myFrameList>(main, "SceneFrameList");
-        TestUtil.Call(list, "pictureBox_MouseClick", TestUtil.Get<FlowLayoutPanel>(list, "PicPanel").Controls[0],
-            new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+        ldFormMain main = TestUtil.OpenScene(film);
+        TestUtil.SelectFrame(main, 0);
         return main;
     }
 
@@ -82,11 +46,11 @@ public class SoundTests
     {
         string scene;
         ldFormMain main = OpenFilm(out scene, false);
-        string wav = Sep(scene, "录音.wav");
+        string wav = Path.Combine(scene, "录音.wav");
         List<string> times = new List<string>(), played = new List<string>();
         try
         {
-            List<string> seen = TestUtil.WithDialogs(() => TestUtil.Call(main, "FrameButton_Click", TestUtil.Get<Control>(main, "RecordAudioButton"), EventArgs.Empty), f =>
+            List<string> seen = TestUtil.ClickButton(main, "FrameButton_Click", "RecordAudioButton", f =>
             {
                 Label time = TestUtil.Get<Label>(f, "TimeLabel");
                 TestUtil.Get<SaveFileDialog>(f, "WavSaveFileDialog").FileName = wav;
@@ -126,23 +90,22 @@ public class SoundTests
             Func<string, List<string>> insert = file =>
             {
                 TestUtil.Get<OpenFileDialog>(main, "WavOpenFileDialog").FileName = file;
-                return TestUtil.WithDialogs(() => TestUtil.Call(main, "FrameButton_Click", TestUtil.Get<Control>(main, "InsertAudioButton"), EventArgs.Empty),
-                    Accept);
+                return TestUtil.ClickButton(main, "FrameButton_Click", "InsertAudioButton", Accept);
             };
-            string target = Sep(scene, "Music", "F_0001.wav");
+            string target = Path.Combine(scene, "Music", "F_0001.wav");
             // 格式不同、不是WAV：提示影片的声音格式，不插入
-            File.WriteAllBytes(Sep(dir, "44k.wav"), Wav(44100, 16, 2, 400));
-            File.WriteAllText(Sep(dir, "text.wav"), "不是声音");
+            TestUtil.WriteWav(Path.Combine(dir, "44k.wav"), 44100, 16, 2, 100, 0, true);
+            File.WriteAllText(Path.Combine(dir, "text.wav"), "不是声音");
             foreach (string bad in new[] { "44k.wav", "text.wav" })
             {
-                Assert.Contains("声音文件必须为22KHz，16位，立体声文件。", insert(Sep(dir, bad)));
+                Assert.Contains("声音文件必须为22KHz，16位，立体声文件。", insert(Path.Combine(dir, bad)));
                 Assert.False(File.Exists(target));
             }
             // 格式相同：复制为该帧的声音
-            File.WriteAllBytes(Sep(dir, "22k.wav"), Wav(22050, 16, 2, 400));
-            List<string> seen = insert(Sep(dir, "22k.wav"));
+            TestUtil.WriteWav(Path.Combine(dir, "22k.wav"), 22050, 16, 2, 100, 0, true);
+            List<string> seen = insert(Path.Combine(dir, "22k.wav"));
             Assert.DoesNotContain("提示信息", seen);
-            Assert.Equal(File.ReadAllBytes(Sep(dir, "22k.wav")), File.ReadAllBytes(target));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(dir, "22k.wav")), File.ReadAllBytes(target));
             Assert.Equal("F_0001.wav", SoundLabel(main));
         }
         finally { main.Dispose(); }
@@ -153,14 +116,13 @@ public class SoundTests
     {
         string scene;
         ldFormMain main = OpenFilm(out scene, true);
-        string sound = Sep(scene, "Music", "F_0001.wav");
+        string sound = Path.Combine(scene, "Music", "F_0001.wav");
         try
         {
             Assert.Equal("F_0001.wav", SoundLabel(main));
             foreach (string answer in new[] { "No", "Yes" })
             {
-                List<string> seen = TestUtil.WithDialogs(() => TestUtil.Call(main, "FrameButton_Click", TestUtil.Get<Control>(main, "DeleteAudioButton"), EventArgs.Empty),
-                    f => Press(f, answer));
+                List<string> seen = TestUtil.ClickButton(main, "FrameButton_Click", "DeleteAudioButton", f => TestUtil.Press(f, answer));
                 Assert.Contains("是否真的删除选中位置的声音？", seen);
                 Assert.Equal(answer == "No", File.Exists(sound));
                 Assert.Equal(answer == "No" ? "F_0001.wav" : "", SoundLabel(main));
@@ -176,20 +138,20 @@ public class SoundTests
         myAvi.AVISTREAMINFO strhdr = new myAvi.AVISTREAMINFO();
         myAvi.PCMWAVEFORMAT format = new myAvi.PCMWAVEFORMAT();
         IntPtr buffer = IntPtr.Zero;
-        File.WriteAllBytes(Sep(dir, "a.wav"), Wav(44100, 8, 1, 88200));
-        Assert.Equal(AviUtil.Result.OK, AviUtil.GetAudioInfo(Sep(dir, "a.wav"), ref strhdr, ref format, ref buffer));
+        TestUtil.WriteWav(Path.Combine(dir, "a.wav"), 44100, 8, 1, 88200, 0, true);
+        Assert.Equal(AviUtil.Result.OK, AviUtil.GetAudioInfo(Path.Combine(dir, "a.wav"), ref strhdr, ref format, ref buffer));
         Assert.Equal(new[] { 1, 44100, 8, 44100, 88200 },
             new[] { format.nChannels, format.nSamplesPerSec, format.wBitsPerSample, strhdr.dwRate, strhdr.dwLength });
 
         // 文本、AVI、缺data块、不存在的文件
-        File.WriteAllText(Sep(dir, "t.wav"), "RIFF");
-        byte[] avi = Wav(22050, 16, 2, 0);
+        File.WriteAllText(Path.Combine(dir, "t.wav"), "RIFF");
+        byte[] avi = File.ReadAllBytes(TestUtil.WriteWav(Path.Combine(dir, "avi.wav"), 22050, 16, 2, 0, 0, true));
         Encoding.ASCII.GetBytes("AVI ").CopyTo(avi, 8);
-        File.WriteAllBytes(Sep(dir, "avi.wav"), avi);
-        byte[] noData = Wav(22050, 16, 2, 0);
-        File.WriteAllBytes(Sep(dir, "nodata.wav"), new List<byte>(noData).GetRange(0, noData.Length - 8).ToArray());
+        File.WriteAllBytes(Path.Combine(dir, "avi.wav"), avi);
+        byte[] noData = File.ReadAllBytes(TestUtil.WriteWav(Path.Combine(dir, "nodata.wav"), 22050, 16, 2, 0, 0, true));
+        File.WriteAllBytes(Path.Combine(dir, "nodata.wav"), new List<byte>(noData).GetRange(0, noData.Length - 8).ToArray());
         foreach (string bad in new[] { "t.wav", "avi.wav", "nodata.wav", "missing.wav" })
-            Assert.Equal(AviUtil.Result.ReadAudioFailed, AviUtil.GetAudioInfo(Sep(dir, bad), ref strhdr, ref format, ref buffer));
+            Assert.Equal(AviUtil.Result.ReadAudioFailed, AviUtil.GetAudioInfo(Path.Combine(dir, bad), ref strhdr, ref format, ref buffer));
     }
 
     [Fact]
@@ -198,7 +160,7 @@ public class SoundTests
         string dir = TestUtil.TempDir();
         foreach (Quality q in new[] { Quality.F44100H16B2C, Quality.F22050H8B1C })
         {
-            Wave w = new Wave { RecordQuality = q, SavedFile = Sep(dir, q + ".wav") };
+            Wave w = new Wave { RecordQuality = q, SavedFile = Path.Combine(dir, q + ".wav") };
             w.Start();
             Thread.Sleep(350);
             w.Stop();
@@ -222,7 +184,7 @@ public class SoundTests
         }
 
         // 保存到不存在的文件夹：ErrorEvent 带异常和信息
-        Wave bad = new Wave { SavedFile = Sep(dir, "无此文件夹", "a.wav") };
+        Wave bad = new Wave { SavedFile = Path.Combine(dir, "无此文件夹", "a.wav") };
         Exception error = null;
         string message = null;
         bad.ErrorEvent += (e, m) => { error = e; message = m; };
