@@ -137,7 +137,10 @@ static class TestUtil
     /// <summary>Clicks a button of the form through its click handler; dialogs go to answer; returns the texts seen.</summary>
     public static List<string> ClickButton(Form form, string handler, string button, Action<Form> answer = null)
     {
-        return WithDialogs(() => Call(form, handler, Get<Control>(form, button), EventArgs.Empty), answer);
+        Control c = Get<Control>(form, button);
+        //用户只能点击可用的按钮
+        Assert.True(c.Enabled, button + " is disabled");
+        return WithDialogs(() => Call(form, handler, c, EventArgs.Empty), answer);
     }
 
     /// <summary>A jpg of one colour, written the way the program writes frames; returns the file.</summary>
