@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
-using System.Text;
 
 namespace LittleDirector.Stubs
 {
@@ -23,7 +22,7 @@ namespace LittleDirector.Stubs
         string tmpPath;
         int rate;
         int frames;
-        bool hasAudio;
+        string audioArgs;       //声音流的ffmpeg参数，没有声音时为null
         // 未压缩的视频
         string videoArgs = "-c:v rawvideo -pix_fmt bgr24";
 
@@ -96,24 +95,10 @@ namespace LittleDirector.Stubs
         /// </summary>
         public void AVIStreamWrite(short channels, int samplesPerSec, short bitsPerSample, byte[] data)
         {
-            short blockAlign = (short)(channels * bitsPerSample / 8);
-            using (BinaryWriter bw = new BinaryWriter(File.Create(Path.Combine(tmpPath, "sound.wav"))))
-            {
-                bw.Write(Encoding.ASCII.GetBytes("RIFF"));
-                bw.Write(36 + data.Length);
-                bw.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
-                bw.Write(16);
-                bw.Write((short)1);
-                bw.Write(channels);
-                bw.Write(samplesPerSec);
-                bw.Write(samplesPerSec * blockAlign);
-                bw.Write(blockAlign);
-                bw.Write(bitsPerSample);
-                bw.Write(Encoding.ASCII.GetBytes("data"));
-                bw.Write(data.Length);
-                bw.Write(data);
-            }
-            hasAudio = true;
+            File.WriteAllBytes(Path.Combine(tmpPath, "sound.pcm"), data);
+            // ffmpeg读原始PCM时要告诉它格式（8位无符号，16位有符号小端），写入AVI时格式不变
+            string sampleFormat = bitsPerSample == 8 ? "u8" : "s16le";
+            audioArgs = " -f " + sampleFormat + " -ar " + samplesPerSec + " -ac " + channels + " -i \"" + Path.Combine(tmpPath, "sound.pcm") + "\" -c:a pcm_" + sampleFormat;
         }
 
         /// <summary>
@@ -125,9 +110,9 @@ namespace LittleDirector.Stubs
             if (frames > 0)
             {
                 string args = "-y -v error -framerate " + rate + " -i \"" + Path.Combine(tmpPath, "%06d.bmp") + "\"";
-                if (hasAudio)
+                if (audioArgs != null)
                 {
-                    args += " -i \"" + Path.Combine(tmpPath, "sound.wav") + "\" -c:a copy";
+                    args += audioArgs;
                 }
                 args += " " + videoArgs + " -f avi \"" + fileName + "\"";
                 ProcessStartInfo psi = new ProcessStartInfo("ffmpeg", args);
