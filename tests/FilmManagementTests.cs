@@ -101,6 +101,26 @@ public class FilmManagementTests
         TestUtil.Get<NumericUpDown>(sf, "FilmTimeUpDown").Value = 12;
     }
 
+    [Fact]
+    public void GroupIsNotDroppedUnderScene()
+    {
+        FilmDsp film = TestUtil.NewFilm(32, 24, 10, "F44100H16B2C");
+        AddScene(film, "G1", "S1", 1);
+        AddScene(film, "G2", "S2", 1);
+        ldFormMain main = TestUtil.OpenFilm(film);
+        using (ldFormSetFilm sf = new ldFormSetFilm(main))
+        {
+            sf.Show();
+            Application.DoEvents();
+            TreeView tv = TestUtil.Get<TreeView>(sf, "SceneTreeView");
+            // 组拖到另一组的镜头上：不动，关闭后组和它的镜头都还在
+            Drag(sf, tv, tv.Nodes.Find("G1", true)[0], tv.Nodes.Find("S2", true)[0]);
+            Assert.Equal("影片|G1:S1|G2:S2", Describe(tv));
+            sf.Close();
+        }
+        main.Dispose();
+    }
+
     static void Drag(ldFormSetFilm sf, TreeView tv, TreeNode from, TreeNode to)
     {
         Point p = tv.PointToScreen(new Point(to.Bounds.X + 2, to.Bounds.Y + 2));

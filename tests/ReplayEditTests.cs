@@ -55,6 +55,28 @@ public class ReplayEditTests
     }
 
     [Fact]
+    public void EditedFrameShowsInFilmstrip()
+    {
+        FilmDsp film = TestUtil.NewFilm(32, 24, 10, "F44100H16B2C");
+        TestUtil.AddScene(film, "G1", "S1", Color.White);
+        ldFormMain main = TestUtil.OpenScene(film);
+        try
+        {
+            // The frame is painted blue in the editor and saved.
+            TestUtil.SelectFrame(main, 0);
+            TestUtil.ClickButton(main, "FrameButton_Click", "EditFrameButton", f =>
+            {
+                myBrushControl bc = TestUtil.Get<myBrushControl>(f, "BrushControl");
+                using (Graphics g = Graphics.FromImage(bc.Image)) g.Clear(Color.Blue);
+                TestUtil.Call(f, "SaveButton_Click", null, EventArgs.Empty);
+            });
+            PictureBox slot = (PictureBox)TestUtil.Get<FlowLayoutPanel>(TestUtil.Get<myFrameList>(main, "SceneFrameList"), "PicPanel").Controls[0];
+            Assert.True(Blue(new Bitmap(slot.Image).GetPixel(16, 12)));
+        }
+        finally { main.Dispose(); }
+    }
+
+    [Fact]
     public void EditFrameWithEveryToolAndSave()
     {
         string dir = TestUtil.TempDir();
@@ -99,7 +121,8 @@ public class ReplayEditTests
             tool("RectagleButton"); drag(10, 60, 40, 90);
             tool("EcllipseButton"); drag(50, 60, 90, 100);
 
-            // Text: an empty text only gives its message; then "A" in the chosen font.
+            // Text: the box shows; an empty text only gives its message; then "A" in the chosen font.
+            Assert.True(TestUtil.Get<ToolStripTextBox>(bc, "ShowText").Width >= 200);
             tool("TextButton");
             List<string> seen = TestUtil.WithDialogs(() => TestUtil.Call(bc, "EditPicture_MouseDown", pic, at(100, 60)));
             Assert.Contains("请输入文字!", seen);

@@ -129,6 +129,11 @@ static class TestUtil
     /// <summary>Answers a message box or Mono's file dialog: presses its button showing one of texts, or closes it.</summary>
     public static void Press(Form f, params string[] texts)
     {
+        // Mono's file dialog makes thumbnails of the pictures it lists on a thread that waits for
+        // this one; a button pressed before they are made deadlocks, so they are let through first
+        foreach (Control c in f.Controls)
+            if (c.GetType().Name == "MWFFileView")
+                for (Stopwatch sw = Stopwatch.StartNew(); sw.ElapsedMilliseconds < 1000; System.Threading.Thread.Sleep(10)) Application.DoEvents();
         foreach (Control c in f.Controls)
             if (c is Button && Array.IndexOf(texts, c.Text) >= 0) { ((Button)c).PerformClick(); return; }
         f.Close();

@@ -658,7 +658,7 @@ namespace LittleDirector
             // 
             // PicOpenFileDialog
             // 
-            this.PicOpenFileDialog.Filter = "图像文件(*.BMP;*.JPG;*.GIF)|*.BMP;*.JPG;*.GIF";
+            this.PicOpenFileDialog.Filter = "图像文件(*.BMP;*.JPG;*.GIF)|*.BMP;*.JPG;*.GIF;*.bmp;*.jpg;*.gif";
             this.PicOpenFileDialog.Title = "请选择图像文件";
             // 
             // FilmOpenFileDialog
@@ -668,7 +668,7 @@ namespace LittleDirector
             // 
             // WavOpenFileDialog
             // 
-            this.WavOpenFileDialog.Filter = "声音文件(*.WAV)|*.WAV";
+            this.WavOpenFileDialog.Filter = "声音文件(*.WAV)|*.WAV;*.wav";
             this.WavOpenFileDialog.Title = "请选择声音文件";
             // 
             // ldFormMain

@@ -135,6 +135,7 @@ namespace LittleDirector
                 {
                     ldFormRegister Rg = new ldFormRegister(this);
                     Rg.ShowDialog();
+                    Rg.Dispose();
                     // sReg is public so that the registration form, which receives this form, can
                     // set it. It is read only after the dialog has closed.
                     if (!sReg)
@@ -148,6 +149,7 @@ namespace LittleDirector
                 MessageBox.Show("试用次数已经用完，系统无法运行！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 ldFormRegister Rg = new ldFormRegister(this);
                 Rg.ShowDialog();
+                Rg.Dispose();
                 if (!sReg)
                 {
                     // Without registration the program leaves before the camera is created. The
@@ -202,6 +204,7 @@ namespace LittleDirector
                 case "NewFilmButton":               //新建影片
                     ldFormNewFilm NF = new ldFormNewFilm(this);
                     NF.ShowDialog();
+                    NF.Dispose();
                     return;
                 case "OpenFilmButton":              //打开影片
                     if (FilmOpenFileDialog.ShowDialog() == DialogResult.OK)
@@ -224,6 +227,7 @@ namespace LittleDirector
                         ldFormSetFilm SF = new ldFormSetFilm(this);
                         SF.FormCaption = currentFilm.FilmName + " - 影片管理";
                         SF.ShowDialog();
+                        SF.Dispose();
 
                         SystemLib.FromXmlToListView(ScenesListView, ScenesImageList, currentFilm.XmlFileName);               //调入镜头列表
                         CurrentFilm = SystemLib.GetSystemInfo(currentFilm.XmlFileName);
@@ -251,6 +255,7 @@ namespace LittleDirector
                     {
                         ldFormNewScene NS = new ldFormNewScene(this);
                         NS.ShowDialog();
+                        NS.Dispose();
                     }
                     else
                     {
@@ -281,6 +286,7 @@ namespace LittleDirector
                         ldCamera.StopCamera();
                         ldFormReplay RP = new ldFormReplay(this, SceneFrameList.FrameDspList, currentFilm);
                         RP.ShowDialog();
+                        RP.Dispose();
                         // The camera is reopened after replay only if it was open before. Its new
                         // state is recorded so that the next replay behaves the same way.
                         if (openCamera)
@@ -463,6 +469,9 @@ namespace LittleDirector
                     {
                         ldFomrEditPic EFP = new ldFomrEditPic(SceneFrameList.CurrentFrame);
                         EFP.ShowDialog();
+                        EFP.Dispose();
+                        // 编辑后的图像已存入文件，重新调入镜头，缩略图才显示编辑后的图像
+                        CurrentScene = currentScene;
                     }
                     else
                     {
@@ -534,6 +543,7 @@ namespace LittleDirector
                     {
                         ldFormRecord ldRecord = new ldFormRecord(currentFilm);
                         ldRecord.ShowDialog();
+                        ldRecord.Dispose();
                     }
                     else
                     {
@@ -639,6 +649,7 @@ namespace LittleDirector
         {
             ldFormAbout dlg = new ldFormAbout();
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         private void ldFormMain_OnHelpMenuItemClick(object sender)

@@ -204,7 +204,7 @@ namespace LittleDirector
             // 
             // WavOpenFileDialog
             // 
-            this.WavOpenFileDialog.Filter = "声音文件(*.WAV)|*.WAV";
+            this.WavOpenFileDialog.Filter = "声音文件(*.WAV)|*.WAV;*.wav";
             this.WavOpenFileDialog.Title = "请选择声音文件";
             // 
             // ldFormRecord

@@ -55,6 +55,8 @@ namespace LittleDirector
             if (playState == PlayStatus.PLAYING)
                 return;
             playState = PlayStatus.PLAYING;
+            // Mono下单击事件在按钮放开鼠标之前发生，放开它，播放时停止和退出按钮才能按下
+            PlayButton.Capture = false;
 
             // 每帧停留1000/FrameTime毫秒，等待时处理消息，停止按钮才能按下
             for (int i = 0; i < frameDspList.Length && playState == PlayStatus.PLAYING; i++)

@@ -484,6 +484,7 @@ namespace LittleDirector
             this.ShowText.ForeColor = System.Drawing.Color.Black;
             this.ShowText.Name = "ShowText";
             this.ShowText.Size = new System.Drawing.Size(200, 25);
+            this.ShowText.TextBox.MinimumSize = new System.Drawing.Size(200, 0);     //Mono按首选宽度0排列，不设最小宽度就看不到
             this.ShowText.ToolTipText = "要写的文本";
             // 
             // toolStripSeparator6
