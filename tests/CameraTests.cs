@@ -119,15 +119,29 @@ public class CameraTests
     {
         string scene;
         ldFormMain main = OpenScene(out scene, Color.Red);
+        string blue = TestUtil.WriteJpg(Path.Combine(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
         try
         {
-            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = TestUtil.WriteJpg(Path.Combine(TestUtil.TempDir(), "蓝.jpg"), Color.Blue, 64, 48);
+            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = blue;
             List<string> seen = TestUtil.ClickButton(main, "VideoButton_Click", "LoadPicButton", f => TestUtil.Press(f, "Open"));
             Assert.DoesNotContain("提示信息", seen);
             Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg" }, Files(scene, "Frame"));
             Assert.True(Near(Color.Blue, Path.Combine(scene, "Frame", "F_0002.jpg")));
             using (Bitmap b = TestUtil.LoadBitmap(Path.Combine(scene, "Frame", "F_0002.jpg"))) Assert.Equal(new Size(320, 240), b.Size);
             Assert.Equal("2", Text(main, "SceneFrameLabel"));
+        }
+        finally { main.Dispose(); }
+
+        // 每秒1帧的215帧镜头长过3分半钟
+        FilmDsp film = TestUtil.NewFilm(32, 24, 1, "F22050H16B1C");
+        TestUtil.AddScene(film, "组", "长镜头", new Color[215]);
+        main = TestUtil.OpenScene(film);
+        try
+        {
+            Assert.Equal("03:35:0", Text(main, "SceneTimeLabel"));
+            TestUtil.Get<OpenFileDialog>(main, "PicOpenFileDialog").FileName = blue;
+            TestUtil.ClickButton(main, "VideoButton_Click", "LoadPicButton", f => TestUtil.Press(f, "Open"));
+            Assert.Equal("03:36:0", Text(main, "SceneTimeLabel"));
         }
         finally { main.Dispose(); }
     }
@@ -152,6 +166,14 @@ public class CameraTests
             // 声音跟着它的帧
             Assert.Equal(new[] { "F_0004.wav" }, Files(scene, "Music"));
             Assert.Equal("4", Text(main, "SceneFrameLabel"));
+
+            // 最后一帧已是F_9999时不能插入，之后删除选中帧照常
+            File.Move(Path.Combine(scene, "Frame", "F_0004.jpg"), Path.Combine(scene, "Frame", "F_9999.jpg"));
+            main.CurrentScene = main.CurrentScene;
+            TestUtil.SelectFrame(main, 0);
+            Assert.Contains("插入图像失败，一个镜头的图像数量不能超过9999个。", TestUtil.ClickButton(main, "FrameButton_Click", "InsertFrameButton", f => TestUtil.Press(f, "Open")));
+            Assert.DoesNotContain("删除图像失败。", TestUtil.ClickButton(main, "FrameButton_Click", "DeleteFrameButton", f => TestUtil.Press(f, f.Text == "信息提示" ? "Yes" : "OK")));
+            Assert.Equal(new[] { "F_0001.jpg", "F_0002.jpg", "F_0003.jpg" }, Files(scene, "Frame"));
         }
         finally { main.Dispose(); }
     }

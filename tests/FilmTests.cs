@@ -35,18 +35,18 @@ public class FilmTests
                 Click(f);
             });
         Assert.Contains("请输入影片名称并选择存放位置。", newFilm(" "));
-        Assert.DoesNotContain("提示信息", newFilm("猫和老鼠"));
-        string xml = Path.Combine(dir, "猫和老鼠", "猫和老鼠.lds");
+        Assert.DoesNotContain("提示信息", newFilm("猫&老鼠"));
+        string xml = Path.Combine(dir, "猫&老鼠", "猫&老鼠.lds");
         Assert.Equal(xml, main.CurrentFilm.XmlFileName);
-        Assert.Contains("影片已经存在或无法保存。", newFilm("猫和老鼠"));
+        Assert.Contains("影片已经存在或无法保存。", newFilm("猫&老鼠"));
         main.Dispose();
 
         // 打开影片：主窗口按选中的文件这样调入
         ldFormMain other = TestUtil.OpenMain();
         other.CurrentFilm = SystemLib.GetSystemInfo(xml);
         FilmDsp film = other.CurrentFilm;
-        Assert.Equal("猫和老鼠", film.FilmName);
-        Assert.Equal(Path.Combine(dir, "猫和老鼠") + Path.DirectorySeparatorChar, film.FilmPath);
+        Assert.Equal("猫&老鼠", film.FilmName);
+        Assert.Equal(Path.Combine(dir, "猫&老鼠") + Path.DirectorySeparatorChar, film.FilmPath);
         Assert.Equal(new Size(320, 240), film.FrameSize);
         Assert.Equal(12, film.FrameTime);
         Assert.Equal("F22050H16B1C", film.WaveFormat);

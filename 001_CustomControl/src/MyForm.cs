@@ -523,7 +523,13 @@ namespace CustomControl
             OtherButton.Visible = showHelpFormButton;
             // A 16x16 copy of the form icon, matching the size of SystemIco.
             Icon icon = new Icon(this.Icon, 16, 16);
+            Image oldIco = SystemIco.Image;
             SystemIco.Image = icon.ToBitmap();
+            icon.Dispose();
+            if (oldIco != null)
+            {
+                oldIco.Dispose();
+            }
         }
         #endregion
 
@@ -614,14 +620,20 @@ namespace CustomControl
         /// </summary>
         private void MyForm_Resize(object sender, EventArgs e)
         {
-            GraphicsPath path = new GraphicsPath();
+            GraphicsPath path;
             // Rebuilt on every resize because a Region is fixed in size. Without it the corners
             // stay square after a resize, and the old outline would clip a larger window.
             Rectangle rect = new Rectangle(new Point(0, 0), this.ClientSize);
             // The 8 is the size of each corner's arc box, so the corners are curves of radius 4.
             // For an 800x600 client the boxes sit at (0,0), (792,0), (792,592) and (0,592).
             path = GetRoundedRectPath(rect, 8);
+            Region oldRegion = this.Region;
             this.Region = new Region(path);
+            path.Dispose();
+            if (oldRegion != null)
+            {
+                oldRegion.Dispose();
+            }
         }
     }
 }

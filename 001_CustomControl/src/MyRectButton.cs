@@ -71,7 +71,7 @@ namespace CustomControl
             g.DrawImage(Resources.bLeft, 0, Resources.bLeftTop.Height, Resources.bLeft.Width, this.Height - Resources.bLeftTop.Height - Resources.bLeftBottom.Height);
             g.DrawImage(Resources.bRight, this.Width - Resources.bRight.Width, Resources.bRightTop.Height, Resources.bRight.Width, this.Height - Resources.bRightTop.Height - Resources.bRigthBottom.Height);
             g.DrawImage(Resources.bLeftBottom, 0, this.Height - Resources.bLeftBottom.Height, Resources.bLeftBottom.Width, Resources.bLeftBottom.Height);
-            g.DrawImage(Resources.bBottom, Resources.bRigthBottom.Width, this.Height - Resources.bBottom.Height, this.Width - Resources.bLeftBottom.Width - Resources.bRigthBottom.Width, Resources.bBottom.Height);
+            g.DrawImage(Resources.bBottom, Resources.bLeftBottom.Width, this.Height - Resources.bBottom.Height, this.Width - Resources.bLeftBottom.Width - Resources.bRigthBottom.Width, Resources.bBottom.Height);
             g.DrawImage(Resources.bRigthBottom, this.Width - Resources.bRigthBottom.Width, this.Height - Resources.bRigthBottom.Height, Resources.bRigthBottom.Width, Resources.bRigthBottom.Height);
 
             //定义文字的字体和颜色
@@ -88,6 +88,7 @@ namespace CustomControl
             // The measured size is truncated to int in the layout below, so centring can be off by
             // up to a pixel.
             SizeF size2 = nowGraphics.MeasureString(this.Text, this.Font);
+            nowGraphics.Dispose();
 
             //如果控件的Image属性不为空，即添加了图像，则根据所有可能的布局方式计算文字位置点和图像位置点
             if (this.Image != null)
@@ -161,6 +162,7 @@ namespace CustomControl
 
             //绘制文字
             g.DrawString(this.Text, this.Font, brush, (float)point1.X, (float)point1.Y);
+            brush.Dispose();
         }
 
         //响应鼠标进入事件

@@ -50,15 +50,17 @@ namespace LittleDirector
             {
                 // Scales the picture to picSize before encoding, so the saved file has that size
                 // rather than the source size.
-                Bitmap bmp = new Bitmap(sourceImage, picSize);
-                // Quality is passed as a long for the JPEG encoder, which accepts 0 to 100.
-                EncoderParameter qualityParam = new EncoderParameter(
-                    System.Drawing.Imaging.Encoder.Quality, quality);
-                EncoderParameters encoderParams = new EncoderParameters(1);
-                encoderParams.Param[0] = qualityParam;
-                ImageCodecInfo jpegCodec = GetCodecInfo("image/jpeg");
+                using (Bitmap bmp = new Bitmap(sourceImage, picSize))
+                {
+                    // Quality is passed as a long for the JPEG encoder, which accepts 0 to 100.
+                    EncoderParameter qualityParam = new EncoderParameter(
+                        System.Drawing.Imaging.Encoder.Quality, quality);
+                    EncoderParameters encoderParams = new EncoderParameters(1);
+                    encoderParams.Param[0] = qualityParam;
+                    ImageCodecInfo jpegCodec = GetCodecInfo("image/jpeg");
 
-                bmp.Save(fileName, jpegCodec, encoderParams);
+                    bmp.Save(fileName, jpegCodec, encoderParams);
+                }
                 return true;
             }
             catch(Exception e)
@@ -81,6 +83,7 @@ namespace LittleDirector
 				// A file that GDI+ cannot decode throws here and ends up returning false.
 				Image newImage = Image.FromFile(fileName);
 				ImageFormat format = newImage.RawFormat;
+				newImage.Dispose();
 				// Formats such as GIF or TIFF load fine but are still rejected here.
 				if (format.Equals(ImageFormat.Bmp) || format.Equals(ImageFormat.Jpeg) || format.Equals(ImageFormat.Png))
 				{

@@ -61,7 +61,7 @@ namespace LittleDirector
                 int newValue = int.Parse(sourceValue) + increment;
                 // The limit is the largest value that fits in digit places, e.g. digit 3 gives
                 // 999; a digit of 0 makes Parse throw, giving an empty string.
-                if (newValue > int.Parse("".PadLeft(digit, '9')))
+                if (newValue > long.Parse("".PadLeft(digit, '9')))
                 {
                     // An empty string means the number would need more than digit places.
                     return "";
@@ -90,9 +90,9 @@ namespace LittleDirector
                 // A node holding only whitespace is treated as missing and yields the default.
                 if (node.InnerXml.Trim().Length > 0)
                 {
-                    // InnerXml keeps markup and escapes, so text with ampersands comes back
-                    // escaped.
-                    return node.InnerXml;
+                    // InnerText undoes the escapes that AddNodeToXml wrote, so text with
+                    // ampersands comes back as it was.
+                    return node.InnerText;
                 }
                 else
                 {

@@ -247,11 +247,12 @@ namespace LittleDirector
                    // 不能直接用文件名新建Bitmap，
                    // 而要写成下面这样，
                    // 否则放图像的文件夹一直被使用，就无法删除或修改了
-                    FileStream fsm=new FileStream(myStrFiles[0],FileMode.Open,FileAccess.Read);
-                    // The key is the scene path, and the same key is added again on each reload;
-                    // the lists are cleared first so keys stay unique per load.
-                    aImageList.Images.Add(aScenePath, System.Drawing.Image.FromStream(fsm));
-                    fsm.Close();
+                    using (FileStream fsm=new FileStream(myStrFiles[0],FileMode.Open,FileAccess.Read))
+                    {
+                        // The key is the scene path, and the same key is added again on each reload;
+                        // the lists are cleared first so keys stay unique per load.
+                        aImageList.Images.Add(aScenePath, System.Drawing.Image.FromStream(fsm));
+                    }
                 }
                 else
                 {
@@ -732,7 +733,7 @@ namespace LittleDirector
         /// </summary>
         /// <returns></returns>
         [DllImport("winmm.dll")]
-        public static extern long timeGetTime();
+        public static extern uint timeGetTime();
         /////////////////////////////////////////////
         /// <summary>
         /// 开始时间

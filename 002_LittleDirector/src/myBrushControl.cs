@@ -163,7 +163,9 @@ namespace LittleDirector
                 // before every move, so only the latest shape shows and the picture underneath is
                 // not built up. Dot and erase skip this, so their marks add up along the stroke.
                 Image tmp = UndoList[UndoList.Count - 1];
+                Image old = EditPicture.Image;
                 EditPicture.Image = tmp.Clone() as Image;  
+                old.Dispose();
             }
 
             // The text comes from the width menu items ("1" to "90"). Its default is "1".
@@ -249,11 +251,15 @@ namespace LittleDirector
                         screeng.Dispose();
 
                         g.DrawImage(imagescreen, _MouseDownPosition);
+                        imagescreen.Dispose();
                         _MouseDownPosition = e.Location;
                     }
                     
                     break;
             }
+            g.Dispose();
+            mypen.Dispose();
+            mybrush.Dispose();
             EditPicture.Refresh();
         }
 

@@ -182,10 +182,11 @@ namespace LittleDirector
 						try
 						{
 							// The file is read through a stream that is closed straight away, so
-							// the jpg stays free for the later rename and delete steps.
-							FileStream fs = new FileStream(this.frameDspList[picStartIndex+i].FrameFileName, FileMode.Open, FileAccess.Read);
-							((PictureBox)(PicPanel.Controls[i])).Image = Image.FromStream(fs);		//装载图像进缩略图容器
-							fs.Close();
+							// the jpg stays free for the later rename and delete steps; the slot
+							// keeps its own copy, which does not need the stream.
+							using (FileStream fs = new FileStream(this.frameDspList[picStartIndex+i].FrameFileName, FileMode.Open, FileAccess.Read))
+							using (Image img = Image.FromStream(fs))
+								((PictureBox)(PicPanel.Controls[i])).Image = new Bitmap(img);		//装载图像进缩略图容器
 							FrameDsp FD = new FrameDsp();
 							FD = this.frameDspList[picStartIndex+i];
 							FD.FrameImage = ((PictureBox)(PicPanel.Controls[i])).Image;
@@ -198,6 +199,8 @@ namespace LittleDirector
 						}
 						catch
 						{
+							// An unreadable frame leaves an empty slot, which cannot be selected.
+							((PictureBox)(PicPanel.Controls[i])).Image = null;
 						}
 					}
 					else
@@ -354,24 +357,28 @@ namespace LittleDirector
 										File.Move(this.frameDspList[j-1].MusicFileName, 
 											this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(this.frameDspList[j].FrameFileName).Name.Replace("jpg", "wav"));
 								}
-								MyImageWaveLib.SaveImageAsJpg(Image.FromFile(picFileName), this.frameDspList[i].FrameFileName, 100, picSize);
+								bool saved = MyImageWaveLib.SaveImageAsJpg(Image.FromFile(picFileName), this.frameDspList[i].FrameFileName, 100, picSize);
 								GetPicFileNameList(0);
 								ComebackPanel();
 								LoadPicIntoFrameList(0);
-								return "插入图像成功。";
+								return saved ? "插入图像成功。" : "插入图像失败。";
 							}
 							else
 							{
+								GetPicFileNameList(this.PicScrollBar.Value);
 								return "插入图像失败，最后一个图像文件无法重新命名。";
 							}
 						}
 						else
 						{
+							GetPicFileNameList(this.PicScrollBar.Value);
 							return "插入图像失败，一个镜头的图像数量不能超过9999个。";
 						}
 					}
 					catch
 					{
+						// The list grew by one above; it is read again from the disk.
+						GetPicFileNameList(this.PicScrollBar.Value);
 						return "插入图像失败，原因未知。";
 					}
 					
@@ -433,7 +440,7 @@ namespace LittleDirector
 				{
 					// The old Maximum is always within the new range because the list only grew.
 					GetPicFileNameList(this.PicScrollBar.Maximum);
-					if(this.frameDspList.Length <= 7)
+					if(this.frameDspList.Length <= this.picShowCount)
 						LoadPicIntoFrameList(0);
 					else
 						LoadPicIntoFrameList(this.frameDspList.Length - this.picShowCount);
@@ -449,7 +456,7 @@ namespace LittleDirector
 				if (snapCamera.GetCameraImage(tempFileName, 100, 100))
 				{
 					GetPicFileNameList(this.PicScrollBar.Maximum);
-					if(this.frameDspList.Length <= 7)
+					if(this.frameDspList.Length <= this.picShowCount)
 						LoadPicIntoFrameList(0);
 					else
 						LoadPicIntoFrameList(this.frameDspList.Length - this.picShowCount);
@@ -477,11 +484,11 @@ namespace LittleDirector
 			//抓拍或调入图像后不刷新大图像属于正常现象，因为选框还没重选。
 			try
 			{
-				FileStream fs = new FileStream(tempFileName, FileMode.Open, FileAccess.Read);
 				// The new image is shown through currentFrame, while FrameIndex stays at -1 from
 				// the reload, so editing still needs a click.
-				this.currentFrame.FrameImage = Image.FromStream(fs);
-				fs.Close();
+				using (FileStream fs = new FileStream(tempFileName, FileMode.Open, FileAccess.Read))
+				using (Image img = Image.FromStream(fs))
+					this.currentFrame.FrameImage = new Bitmap(img);
 			}
 			catch
 			{
@@ -516,8 +523,8 @@ namespace LittleDirector
 							// again reads the new sound name.
 							File.Copy(WavFileName, this.frameDspList[i].MusicFileName, true);
 							//保存这个声音的图像信息
-							this.currentFrame = this.frameDspList[i];
-							((PictureBox)(PicPanel.Controls[this.currentCtlIndex])).Tag = this.frameDspList[i];
+							this.currentFrame.MusicFileName = this.frameDspList[i].MusicFileName;
+							((PictureBox)(PicPanel.Controls[this.currentCtlIndex])).Tag = this.currentFrame;
 							//让标签显示声音名
 							((Label)(MusicPanel.Controls[this.currentCtlIndex])).Text = Path.GetFileName(this.frameDspList[i].MusicFileName);
 
@@ -525,6 +532,7 @@ namespace LittleDirector
 						}
 						catch
 						{
+							this.frameDspList[i].MusicFileName = "";
 							return "插入声音失败，原因未知。";
 						}
 					}
@@ -557,8 +565,8 @@ namespace LittleDirector
 						File.Delete(this.frameDspList[i].MusicFileName);
 						this.frameDspList[i].MusicFileName = "";
 						//保存这个声音的图像信息
-						this.currentFrame = this.frameDspList[i];
-						((PictureBox)(PicPanel.Controls[this.currentCtlIndex])).Tag = this.frameDspList[i];
+						this.currentFrame.MusicFileName = "";
+						((PictureBox)(PicPanel.Controls[this.currentCtlIndex])).Tag = this.currentFrame;
 						//让标签不显示声音名
 						((Label)(MusicPanel.Controls[this.currentCtlIndex])).Text = "";
 
