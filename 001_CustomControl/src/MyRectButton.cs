@@ -78,16 +78,15 @@ namespace CustomControl
             Brush brush = new SolidBrush(this.ForeColor);
 
             //在控件中对文字和图像进行定位
-            Point point1 = new Point();
-            // point1 is the text origin and point2 the image origin. A relation outside the five
-            // cases below leaves both at (0,0).
-            Point point2 = new Point();
+            Point textPoint = new Point();
+            // A relation outside the five cases below leaves both origins at (0,0).
+            Point imagePoint = new Point();
 
             //获取控件的绘制面并使用控件的显示文字获取文字的尺寸
             Graphics nowGraphics = this.CreateGraphics();
             // The measured size is truncated to int in the layout below, so centring can be off by
             // up to a pixel.
-            SizeF size2 = nowGraphics.MeasureString(this.Text, this.Font);
+            SizeF textSize = nowGraphics.MeasureString(this.Text, this.Font);
             nowGraphics.Dispose();
 
             //如果控件的Image属性不为空，即添加了图像，则根据所有可能的布局方式计算文字位置点和图像位置点
@@ -99,21 +98,21 @@ namespace CustomControl
                         {
                             // Image and text are centred independently. The image is drawn first,
                             // so the text lies over it.
-                            point2.X = (this.Width - this.Image.Width) / 2;
-                            point2.Y = (this.Height - this.Image.Height) / 2;
-                            point1.X = (this.Width - (int)size2.Width) / 2;
-                            point1.Y = (this.Height - (int)size2.Height) / 2;
+                            imagePoint.X = (this.Width - this.Image.Width) / 2;
+                            imagePoint.Y = (this.Height - this.Image.Height) / 2;
+                            textPoint.X = (this.Width - (int)textSize.Width) / 2;
+                            textPoint.Y = (this.Height - (int)textSize.Height) / 2;
                         }
                         break;
                     case TextImageRelation.ImageAboveText:
                         {
-                            point2.X = (this.Width - this.Image.Width) / 2;
+                            imagePoint.X = (this.Width - this.Image.Width) / 2;
                             // Image, spacing and text are centred vertically as one block. For
                             // example, with Height 80, image 32, space 4 and text 16, the block is
                             // 52, the image top is (80-52)/2=14 and the text top is 14+32+4=50.
-                            point2.Y = (this.Height - (this.Image.Height + this.myTextImageSpace + (int)size2.Height)) / 2;
-                            point1.X = (this.Width - (int)size2.Width) / 2;
-                            point1.Y = point2.Y + this.Image.Height + this.myTextImageSpace;
+                            imagePoint.Y = (this.Height - (this.Image.Height + this.myTextImageSpace + (int)textSize.Height)) / 2;
+                            textPoint.X = (this.Width - (int)textSize.Width) / 2;
+                            textPoint.Y = imagePoint.Y + this.Image.Height + this.myTextImageSpace;
                         }
                         break;
                     case TextImageRelation.ImageBeforeText:
@@ -121,47 +120,47 @@ namespace CustomControl
                             // Same block rule horizontally. For example, with Width 120, image 32,
                             // space 4 and text 60, the block is 96, the image left is 12 and the
                             // text left is 12+32+4=48.
-                            point2.X = (this.Width - (this.Image.Width + this.myTextImageSpace + (int)size2.Width)) / 2;
-                            point2.Y = (this.Height - this.Image.Height) / 2;
-                            point1.X = point2.X + this.Image.Width + this.myTextImageSpace;
-                            point1.Y = (this.Height - (int)size2.Height) / 2;
+                            imagePoint.X = (this.Width - (this.Image.Width + this.myTextImageSpace + (int)textSize.Width)) / 2;
+                            imagePoint.Y = (this.Height - this.Image.Height) / 2;
+                            textPoint.X = imagePoint.X + this.Image.Width + this.myTextImageSpace;
+                            textPoint.Y = (this.Height - (int)textSize.Height) / 2;
                         }
                         break;
                     case TextImageRelation.TextAboveImage:
                         {
-                            point2.X = (this.Width - this.Image.Width) / 2;
-                            point1.X = (this.Width - (int)size2.Width) / 2;
+                            imagePoint.X = (this.Width - this.Image.Width) / 2;
+                            textPoint.X = (this.Width - (int)textSize.Width) / 2;
                             // Mirror of ImageAboveText: the text takes the top of the block and
                             // the image follows after the spacing.
-                            point1.Y = (this.Height - ((int)size2.Height + this.myTextImageSpace + this.Image.Height)) / 2;
-                            point2.Y = point1.Y + (int)size2.Height + this.myTextImageSpace;
+                            textPoint.Y = (this.Height - ((int)textSize.Height + this.myTextImageSpace + this.Image.Height)) / 2;
+                            imagePoint.Y = textPoint.Y + (int)textSize.Height + this.myTextImageSpace;
                         }
                         break;
                     case TextImageRelation.TextBeforeImage:
                         {
-                            point2.Y = (this.Height - this.Image.Height) / 2;
+                            imagePoint.Y = (this.Height - this.Image.Height) / 2;
                             // Mirror of ImageBeforeText. If the block is wider than the control,
                             // the start goes negative and content is cut off on both sides.
-                            point1.X = (this.Width - ((int)size2.Width + this.myTextImageSpace + this.Image.Width)) / 2;
-                            point2.X = point1.X + (int)size2.Width + this.myTextImageSpace;
-                            point1.Y = (this.Height - (int)size2.Height) / 2;
+                            textPoint.X = (this.Width - ((int)textSize.Width + this.myTextImageSpace + this.Image.Width)) / 2;
+                            imagePoint.X = textPoint.X + (int)textSize.Width + this.myTextImageSpace;
+                            textPoint.Y = (this.Height - (int)textSize.Height) / 2;
                         }
                         break;
                 }
                 //绘制图像
-                g.DrawImage(this.Image, point2.X, point2.Y, this.Image.Width, this.Image.Height);
+                g.DrawImage(this.Image, imagePoint.X, imagePoint.Y, this.Image.Width, this.Image.Height);
 
             }
             else
             {
                 //如果控件的Image属性为空，即未添加图像，则只需把显示文字居中即可
-                point1.X = (this.Width - (int)size2.Width) / 2;
+                textPoint.X = (this.Width - (int)textSize.Width) / 2;
                 // Here the relation and MyTextImageSpace have no effect.
-                point1.Y = (this.Height - (int)size2.Height) / 2;
+                textPoint.Y = (this.Height - (int)textSize.Height) / 2;
             }
 
             //绘制文字
-            g.DrawString(this.Text, this.Font, brush, (float)point1.X, (float)point1.Y);
+            g.DrawString(this.Text, this.Font, brush, textPoint.X, textPoint.Y);
             brush.Dispose();
         }
 
