@@ -70,8 +70,7 @@ namespace LittleDirector
 
         private void Color_Click(object sender, System.EventArgs e)
         {
-            DialogResult f = colorDialog1.ShowDialog();
-            if (f == DialogResult.OK)
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
                 ColorButton.BackColor = colorDialog1.Color;
             }
@@ -104,15 +103,13 @@ namespace LittleDirector
 
         private void TextFontStyle_Click(object sender, EventArgs e)
         {
-            DialogResult f = fontDialog1.ShowDialog();
-            if (f == DialogResult.OK)
+            if (fontDialog1.ShowDialog() == DialogResult.OK)
             {
                 _font = fontDialog1.Font;
 
                 // The button keeps its own family and size and takes only the chosen style. The
                 // label names the full chosen font.
-                Font newfont = new Font(TextFontStyle.Font.FontFamily, TextFontStyle.Font.Size, _font.Style);
-                TextFontStyle.Font = newfont;
+                TextFontStyle.Font = new Font(TextFontStyle.Font.FontFamily, TextFontStyle.Font.Size, _font.Style);
                 TextFontStyle.Text = _font.FontFamily.Name + "(" + _font.SizeInPoints.ToString() + ")";
             }
         }
@@ -131,9 +128,7 @@ namespace LittleDirector
             // nothing.
             if (_DrawType == DrawType.Pipette)
             {
-                Bitmap f = (Bitmap)EditPicture.Image;
-                Color newc = f.GetPixel(e.X,e.Y);
-                ColorButton.BackColor = newc;
+                ColorButton.BackColor = ((Bitmap)EditPicture.Image).GetPixel(e.X,e.Y);
                 return;
             }
 
@@ -162,30 +157,29 @@ namespace LittleDirector
                 // Line, rectangle, ellipse and text restore the snapshot taken at mouse down
                 // before every move, so only the latest shape shows and the picture underneath is
                 // not built up. Dot and erase skip this, so their marks add up along the stroke.
-                Image tmp = UndoList[UndoList.Count - 1];
                 Image old = EditPicture.Image;
-                EditPicture.Image = tmp.Clone() as Image;  
+                EditPicture.Image = UndoList[UndoList.Count - 1].Clone() as Image;
                 old.Dispose();
             }
 
             // The text comes from the width menu items ("1" to "90"). Its default is "1".
-            int PenWidth = int.Parse(this.PenWidth.Text);
+            int penWidth = int.Parse(PenWidth.Text);
 
             Graphics g = Graphics.FromImage(EditPicture.Image);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBilinear;
 
             SolidBrush mybrush = new SolidBrush(ColorButton.BackColor);
-            Pen mypen = new Pen(mybrush, PenWidth);
+            Pen mypen = new Pen(mybrush, penWidth);
 
             switch (_DrawType)
             {
                 case DrawType.Dot:
                     // Round caps are centred by integer halving. With width 5, 5/2 = 2, so the cap
                     // spans x-2 to x+3.
-                    g.FillEllipse(mybrush, _MouseDownPosition.X - PenWidth / 2, 
-                        _MouseDownPosition.Y - PenWidth / 2, PenWidth, PenWidth);
+                    g.FillEllipse(mybrush, _MouseDownPosition.X - penWidth / 2, 
+                        _MouseDownPosition.Y - penWidth / 2, penWidth, penWidth);
                     g.DrawLine(mypen, _MouseDownPosition, e.Location);
-                    g.FillEllipse(mybrush, e.Location.X - PenWidth / 2, e.Location.Y - PenWidth / 2, PenWidth, PenWidth);
+                    g.FillEllipse(mybrush, e.Location.X - penWidth / 2, e.Location.Y - penWidth / 2, penWidth, penWidth);
                     // Moving the start to the current point makes the next segment join this one.
                     _MouseDownPosition = e.Location;
                     break;
@@ -193,8 +187,7 @@ namespace LittleDirector
                     g.DrawLine(mypen, _MouseDownPosition, e.Location);
                     break;
                 case DrawType.Rectagle:
-                    Rectangle f;
-                    f = new Rectangle();
+                    Rectangle f = new Rectangle();
                     // The rectangle is normalised so the drag can go in any direction. A press at
                     // (50,40) and a move to (20,60) give X=20, Y=40, W=30, H=20.
                     f.X = _MouseDownPosition.X < e.Location.X ? _MouseDownPosition.X : e.Location.X;
@@ -213,8 +206,7 @@ namespace LittleDirector
                     }
                     break;
                 case DrawType.Ecllipse:
-                    Rectangle r;
-                    r = new Rectangle();
+                    Rectangle r = new Rectangle();
                     r.X = _MouseDownPosition.X < e.Location.X ? _MouseDownPosition.X : e.Location.X;
                     r.Y = _MouseDownPosition.Y < e.Location.Y ? _MouseDownPosition.Y : e.Location.Y;
                     r.Width = (_MouseDownPosition.X < e.Location.X) ? (e.Location.X - _MouseDownPosition.X) : (_MouseDownPosition.X - e.Location.X);
@@ -241,10 +233,10 @@ namespace LittleDirector
                         // removes several strokes at once. Once undo has emptied the list, the
                         // next stroke's snapshot becomes this source.
                         Image fromimage = UndoList[0];
-                        // The square has its top-left corner at the previous point and is PenWidth
+                        // The square has its top-left corner at the previous point and is penWidth
                         // wide. For example, width 10 at (30,40) copies the source rect
                         // (30,40,10,10).
-                        Rectangle fromrect = new Rectangle(_MouseDownPosition, new Size(PenWidth, PenWidth));
+                        Rectangle fromrect = new Rectangle(_MouseDownPosition, new Size(penWidth, penWidth));
                         Bitmap imagescreen = new Bitmap(fromrect.Width, fromrect.Height);
                         Graphics screeng = Graphics.FromImage(imagescreen);
                         screeng.DrawImage(fromimage, 0, 0, fromrect, GraphicsUnit.Pixel);
@@ -437,7 +429,7 @@ namespace LittleDirector
             this.DotButton.Checked = true;
             this.DotButton.CheckState = System.Windows.Forms.CheckState.Checked;
             this.DotButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.DotButton.Image = ((System.Drawing.Image)(Properties.Resources.Pen));
+            this.DotButton.Image = Properties.Resources.Pen;
             this.DotButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.DotButton.Name = "DotButton";
             this.DotButton.Size = new System.Drawing.Size(23, 22);
@@ -447,7 +439,7 @@ namespace LittleDirector
             // LineButton
             // 
             this.LineButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.LineButton.Image = ((System.Drawing.Image)(Properties.Resources.Line));
+            this.LineButton.Image = Properties.Resources.Line;
             this.LineButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.LineButton.Name = "LineButton";
             this.LineButton.Size = new System.Drawing.Size(23, 22);
@@ -457,7 +449,7 @@ namespace LittleDirector
             // RectagleButton
             // 
             this.RectagleButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.RectagleButton.Image = ((System.Drawing.Image)(Properties.Resources.Rectagle));
+            this.RectagleButton.Image = Properties.Resources.Rectagle;
             this.RectagleButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.RectagleButton.Name = "RectagleButton";
             this.RectagleButton.Size = new System.Drawing.Size(23, 22);
@@ -467,7 +459,7 @@ namespace LittleDirector
             // EcllipseButton
             // 
             this.EcllipseButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.EcllipseButton.Image = ((System.Drawing.Image)(Properties.Resources.Ellipse));
+            this.EcllipseButton.Image = Properties.Resources.Ellipse;
             this.EcllipseButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.EcllipseButton.Name = "EcllipseButton";
             this.EcllipseButton.Size = new System.Drawing.Size(23, 22);
@@ -477,7 +469,7 @@ namespace LittleDirector
             // TextButton
             // 
             this.TextButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.TextButton.Image = ((System.Drawing.Image)(Properties.Resources.Text));
+            this.TextButton.Image = Properties.Resources.Text;
             this.TextButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.TextButton.Name = "TextButton";
             this.TextButton.Size = new System.Drawing.Size(23, 22);
@@ -501,7 +493,7 @@ namespace LittleDirector
             // EraseButton
             // 
             this.EraseButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.EraseButton.Image = ((System.Drawing.Image)(Properties.Resources.Erase));
+            this.EraseButton.Image = Properties.Resources.Erase;
             this.EraseButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.EraseButton.Name = "EraseButton";
             this.EraseButton.Size = new System.Drawing.Size(23, 22);
@@ -710,7 +702,7 @@ namespace LittleDirector
             this.ColorButton.AutoSize = false;
             this.ColorButton.BackColor = System.Drawing.Color.Red;
             this.ColorButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.ColorButton.Image = ((System.Drawing.Image)(Properties.Resources.BrushControl));
+            this.ColorButton.Image = Properties.Resources.BrushControl;
             this.ColorButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.ColorButton.Name = "ColorButton";
             this.ColorButton.Size = new System.Drawing.Size(23, 22);
@@ -742,7 +734,7 @@ namespace LittleDirector
             // 
             this.UndoButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.UndoButton.Enabled = false;
-            this.UndoButton.Image = ((System.Drawing.Image)(Properties.Resources.Undo));
+            this.UndoButton.Image = Properties.Resources.Undo;
             this.UndoButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.UndoButton.Name = "UndoButton";
             this.UndoButton.Size = new System.Drawing.Size(23, 22);
@@ -778,7 +770,7 @@ namespace LittleDirector
             // PipetteButton
             // 
             this.PipetteButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.PipetteButton.Image = ((System.Drawing.Image)(Properties.Resources.pipette));
+            this.PipetteButton.Image = Properties.Resources.pipette;
             this.PipetteButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.PipetteButton.Name = "PipetteButton";
             this.PipetteButton.Size = new System.Drawing.Size(23, 22);
