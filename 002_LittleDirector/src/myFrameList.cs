@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
-using Microsoft.Win32;
 using System.Media;
 
 namespace LittleDirector
@@ -125,20 +124,20 @@ namespace LittleDirector
 			{
 				// A frame's index is its position in the sorted file list. Only names of the
 				// form F_ plus four characters count.
-				string[] s = Directory.GetFiles(this.sceneFilePath + Path.DirectorySeparatorChar + "Frame", "F_????.jpg");
-				Array.Sort(s);
-				string[] l = Directory.GetFiles(this.sceneFilePath + Path.DirectorySeparatorChar + "Music", "F_????.wav");
-				Array.Resize<FrameDsp>(ref this.frameDspList, s.Length);
+				string[] picFiles = Directory.GetFiles(this.sceneFilePath + Path.DirectorySeparatorChar + "Frame", "F_????.jpg");
+				Array.Sort(picFiles);
+				string[] wavFiles = Directory.GetFiles(this.sceneFilePath + Path.DirectorySeparatorChar + "Music", "F_????.wav");
+				Array.Resize<FrameDsp>(ref this.frameDspList, picFiles.Length);
 
-				for(int i=0; i<s.Length; i++)
+				for(int i=0; i<picFiles.Length; i++)
 				{
 					this.frameDspList[i].FrameIndex = i;
-					this.frameDspList[i].FrameFileName = s[i];
+					this.frameDspList[i].FrameFileName = picFiles[i];
 					// A sound belongs to a frame when it has the same name with jpg changed to
 					// wav. For example, Frame\F_0003.jpg pairs with Music\F_0003.wav.
-					int n = Array.IndexOf(l, this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(s[i]).Name.Replace("jpg", "wav"));
+					int n = Array.IndexOf(wavFiles, this.sceneFilePath + Path.DirectorySeparatorChar + "Music" + Path.DirectorySeparatorChar + new FileInfo(picFiles[i]).Name.Replace("jpg", "wav"));
 					if(n >= 0)
-						this.frameDspList[i].MusicFileName = l[n];
+						this.frameDspList[i].MusicFileName = wavFiles[n];
 					else
 						this.frameDspList[i].MusicFileName = "";
 				}
@@ -187,8 +186,7 @@ namespace LittleDirector
 							using (FileStream fs = new FileStream(this.frameDspList[picStartIndex+i].FrameFileName, FileMode.Open, FileAccess.Read))
 							using (Image img = Image.FromStream(fs))
 								((PictureBox)(PicPanel.Controls[i])).Image = new Bitmap(img);		//装载图像进缩略图容器
-							FrameDsp FD = new FrameDsp();
-							FD = this.frameDspList[picStartIndex+i];
+							FrameDsp FD = this.frameDspList[picStartIndex+i];
 							FD.FrameImage = ((PictureBox)(PicPanel.Controls[i])).Image;
 							((PictureBox)(PicPanel.Controls[i])).Tag = FD;								//给图像分配Tag保存文件信息
 							((Label)(TextPanel.Controls[i])).Text = (FD.FrameIndex+1).ToString();	//标签显示此图像的排序帧数
@@ -430,7 +428,7 @@ namespace LittleDirector
 				}
 			}
 
-			string ss = "";
+			string resultMsg = "";
 			if (loadPicFileName != "")	//调图方式
 			{
 				if (!MyImageWaveLib.JudgeIfImage(loadPicFileName))
@@ -444,7 +442,7 @@ namespace LittleDirector
 						LoadPicIntoFrameList(0);
 					else
 						LoadPicIntoFrameList(this.frameDspList.Length - this.picShowCount);
-					ss =  "调入图像成功。";
+					resultMsg = "调入图像成功。";
 				}
 				else
 				{
@@ -471,7 +469,7 @@ namespace LittleDirector
 					{
 					}
 
-					ss =  "抓拍图像成功。";
+					resultMsg = "抓拍图像成功。";
 				}
 				else
 				{
@@ -494,7 +492,7 @@ namespace LittleDirector
 			{
 			}
 			
-			return ss;
+			return resultMsg;
 		}
 
 		/// <summary>
