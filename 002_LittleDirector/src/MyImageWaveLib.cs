@@ -63,11 +63,11 @@ namespace LittleDirector
                 }
                 return true;
             }
-            catch(Exception e)
+            catch
             {
                 // Any failure, including a bad path or an unknown codec, is reported only as
                 // false.
-                return false; ;
+                return false;
             }
         }
 
@@ -94,7 +94,7 @@ namespace LittleDirector
 					return false;
 				}
 			}
-			catch(Exception e)
+			catch
 			{
 				return false;
 			}

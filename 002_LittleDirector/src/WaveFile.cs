@@ -26,6 +26,6 @@ namespace LittleDirector
 		public Int16 Channels;  //声道数
 		public int SamplesPerSec;//采样率
 		public Int16 BitsPerSample;//位深
-        public Int64 Length;      //播放长度, 单位:秒
+        public Int64 Length;      //播放长度, 单位:毫秒
     }
 }
