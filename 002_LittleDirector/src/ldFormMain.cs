@@ -79,7 +79,7 @@ namespace LittleDirector
                             // gives 25*1000/12 = 2083 by integer division. Times 10000 ticks that
                             // is about 2.08 s, shown as "00:02". The remainder 25 % 12 = 1 is
                             // appended, so the label reads "00:02:1". FrameTime must not be 0.
-                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10000L)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
+                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * TimeSpan.TicksPerMillisecond)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
                             SceneFrameLabel.Text = SceneFrameList.FrameDspList.Length.ToString();
                         }
                     }
@@ -341,7 +341,7 @@ namespace LittleDirector
                             // Same duration formula as the scene setter. For example, 12 frames at
                             // FrameTime 12 gives 1000 ms (10,000,000 ticks), shown as "00:01:0".
                             // Keep this in step with the delete and insert branches.
-                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10000L)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
+                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * TimeSpan.TicksPerMillisecond)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
                             SceneFrameLabel.Text = SceneFrameList.FrameDspList.Length.ToString();
                         }
                         else
@@ -354,7 +354,7 @@ namespace LittleDirector
                     String Temp = SceneFrameList.AddPicIntoFrameList(ldCamera, "");
                     if (Temp == "抓拍图像成功。")
                     {
-                        SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10000L)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
+                        SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * TimeSpan.TicksPerMillisecond)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
                         SceneFrameLabel.Text = SceneFrameList.FrameDspList.Length.ToString();
                         if (comparePic.Visible)
                         {
@@ -439,7 +439,7 @@ namespace LittleDirector
                         String sTemp = SceneFrameList.DeletePicFormFrameList();
                         if (sTemp == "删除图像成功。")
                         {
-                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10000L)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
+                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * TimeSpan.TicksPerMillisecond)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
                             SceneFrameLabel.Text = SceneFrameList.FrameDspList.Length.ToString();
                         }
                         else
@@ -455,7 +455,7 @@ namespace LittleDirector
                         String sTemp = SceneFrameList.InsertPicIntoFrameList(PicOpenFileDialog.FileName, ldCamera.PicSize);
                         if (sTemp == "插入图像成功。")
                         {
-                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * 10000L)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
+                            SceneTimeLabel.Text = (new DateTime(SceneFrameList.FrameDspList.Length * 1000 / currentFilm.FrameTime * TimeSpan.TicksPerMillisecond)).ToString("mm:ss") + ":" + SceneFrameList.FrameDspList.Length % currentFilm.FrameTime;
                             SceneFrameLabel.Text = SceneFrameList.FrameDspList.Length.ToString();
                         }
                         else

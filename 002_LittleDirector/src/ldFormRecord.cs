@@ -77,8 +77,7 @@ namespace LittleDirector
                 // Each tick is one second (RecordTimer.Interval is 1000 ms) and a TimeSpan tick is
                 // 100 ns, so 10,000,000 ticks make a second. Example: timeIndex 3725 shows
                 // "01:02:05". Past 24 hours the HH field wraps back to 00.
-                TimeSpan ts = new TimeSpan(timeIndex * 10000000L);   //时间偏移
-                DateTime dt = new DateTime(ts.Ticks);
+                DateTime dt = new DateTime(timeIndex * TimeSpan.TicksPerSecond);
                 TimeLabel.Text = dt.ToString("HH:mm:ss");
             }
         }
