@@ -776,10 +776,10 @@ namespace LittleDirector
         {
             try
             {
-                double hr1 = timeGetTime();
+                double startTime = timeGetTime();
                 // DoEvents can start other handlers, including one that calls Delay again, before
                 // this wait ends.
-                while (timeGetTime() < hr1 + mtm)
+                while (timeGetTime() < startTime + mtm)
                 {
                     //转移控制权
                     Application.DoEvents();
