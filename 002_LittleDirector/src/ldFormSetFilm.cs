@@ -46,10 +46,10 @@ namespace LittleDirector {
          TreeNode sournode = (TreeNode)e.Data.GetData(typeof(TreeNode));
          Point point = ((TreeView)sender).PointToClient(new Point(e.X, e.Y));
          TreeNode tarnode = ((TreeView)sender).GetNodeAt(point.X, point.Y);
-         // Rejects drops onto empty space, onto the dragged node itself, onto its own child, onto
-         // a deeper node, or more than one level up; a shot can land on a scene or a sibling shot,
-         // but a scene cannot go under a shot.
-         if (null == tarnode || sournode == tarnode || tarnode.Parent == sournode || tarnode.Level > sournode.Level || sournode.Level - tarnode.Level > 1) {
+         // Rejects drops onto empty space, onto the dragged node itself, onto a deeper node (its
+         // own child among them), or more than one level up; a shot can land on a scene or a
+         // sibling shot, but a scene cannot go under a shot.
+         if (null == tarnode || sournode == tarnode || tarnode.Level > sournode.Level || sournode.Level - tarnode.Level > 1) {
             return;
          }
          // The node is cloned and inserted before the original is removed, because removing first
